@@ -4,6 +4,7 @@ using Raltalin.Business;
 using Raltalin.Dto;
 using Raltalin.Utilities;
 using Telerik.WinControls;
+using Telerik.WinControls.UI;
 
 namespace Raltalin.Main
 {
