@@ -137,7 +137,7 @@ namespace Raltalin.Main
             // radTreeView1
             // 
             this.radTreeView1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.radTreeView1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radTreeView1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
             this.radTreeView1.Location = new System.Drawing.Point(0, 0);
             this.radTreeView1.Name = "radTreeView1";
             this.radTreeView1.Size = new System.Drawing.Size(230, 600);

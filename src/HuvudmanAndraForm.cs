@@ -92,7 +92,7 @@ namespace Raltalin.Main
             // The loop stops at the first error it finds.
             bool lHasError = false;
 
-            foreach (Control lControl in panel1.Controls)
+            foreach (Control lControl in new System.Collections.ArrayList(panel1.Controls))
             {
                 // An empty error string means the field is clear, because each Validated handler
                 // sets "" when it has text. Only direct children of panel1 are checked.

@@ -3209,6 +3209,7 @@ namespace Raltalin.Main
             this.groupKontospecifikation.Controls.Add(this.radLabel22);
             this.groupKontospecifikation.Controls.Add(this.dateTimePickerKontospecifikationTill);
             this.groupKontospecifikation.Controls.Add(this.btnPrintKontospecifikation);
+            this.groupKontospecifikation.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.groupKontospecifikation.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.groupKontospecifikation.FooterImageIndex = -1;
             this.groupKontospecifikation.FooterImageKey = "";
@@ -3344,6 +3345,7 @@ namespace Raltalin.Main
             this.groupKassabok.Controls.Add(this.radLabel25);
             this.groupKassabok.Controls.Add(this.dropDownKassabokManad);
             this.groupKassabok.Controls.Add(this.btnPrintKassabok);
+            this.groupKassabok.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.groupKassabok.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.groupKassabok.FooterImageIndex = -1;
             this.groupKassabok.FooterImageKey = "";
@@ -3457,6 +3459,7 @@ namespace Raltalin.Main
             this.groupArsspecifikation.Controls.Add(this.radioPrintArsspecifikationInkomst);
             this.groupArsspecifikation.Controls.Add(this.radioPrintArsspecifikation);
             this.groupArsspecifikation.Controls.Add(this.btnPrintArsSpecifikation);
+            this.groupArsspecifikation.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.groupArsspecifikation.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.groupArsspecifikation.FooterImageIndex = -1;
             this.groupArsspecifikation.FooterImageKey = "";
@@ -3568,6 +3571,7 @@ namespace Raltalin.Main
             this.radGroupBox6.Controls.Add(this.radLabel20);
             this.radGroupBox6.Controls.Add(this.radioPrintYearArsrakning);
             this.radGroupBox6.Controls.Add(this.radioPrintYearSlutrakning);
+            this.radGroupBox6.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.radGroupBox6.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.radGroupBox6.FooterImageIndex = -1;
             this.radGroupBox6.FooterImageKey = "";
@@ -3630,6 +3634,7 @@ namespace Raltalin.Main
             this.radGroupBox2.Controls.Add(this.radLabel19);
             this.radGroupBox2.Controls.Add(this.radioPrintYearKontantMetod);
             this.radGroupBox2.Controls.Add(this.radioPrintYearVardeMetod);
+            this.radGroupBox2.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.radGroupBox2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.radGroupBox2.FooterImageIndex = -1;
             this.radGroupBox2.FooterImageKey = "";
@@ -3750,6 +3755,7 @@ namespace Raltalin.Main
             this.radGroupBox9.Controls.Add(this.pictureBox10);
             this.radGroupBox9.Controls.Add(this.radLabel31);
             this.radGroupBox9.Controls.Add(this.btnPrintTillgangar);
+            this.radGroupBox9.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.radGroupBox9.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.radGroupBox9.FooterImageIndex = -1;
             this.radGroupBox9.FooterImageKey = "";
@@ -3806,6 +3812,7 @@ namespace Raltalin.Main
             this.radGroupBox5.Controls.Add(this.pictureBox7);
             this.radGroupBox5.Controls.Add(this.radLabel29);
             this.radGroupBox5.Controls.Add(this.btnPrintBilagor);
+            this.radGroupBox5.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.radGroupBox5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.radGroupBox5.FooterImageIndex = -1;
             this.radGroupBox5.FooterImageKey = "";
@@ -3862,6 +3869,7 @@ namespace Raltalin.Main
             this.radGroupBox7.Controls.Add(this.pictureBox8);
             this.radGroupBox7.Controls.Add(this.radLabel32);
             this.radGroupBox7.Controls.Add(this.btnPrintAnhoriga);
+            this.radGroupBox7.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.radGroupBox7.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.radGroupBox7.FooterImageIndex = -1;
             this.radGroupBox7.FooterImageKey = "";
@@ -4078,6 +4086,7 @@ namespace Raltalin.Main
             this.radGroupBox14.Controls.Add(this.radioUtskriftDagbokStigande);
             this.radGroupBox14.Controls.Add(this.radioUtskriftDagbokFallande);
             this.radGroupBox14.Controls.Add(this.btnUtskriftDagbok);
+            this.radGroupBox14.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.radGroupBox14.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.radGroupBox14.FooterImageIndex = -1;
             this.radGroupBox14.FooterImageKey = "";
@@ -4236,6 +4245,7 @@ namespace Raltalin.Main
             this.radGroupUtskriftKorjournal.Controls.Add(this.radioUtskriftKorjournalStigande);
             this.radGroupUtskriftKorjournal.Controls.Add(this.radioUtskriftKorjournalFallande);
             this.radGroupUtskriftKorjournal.Controls.Add(this.btnUtskriftKorjournal);
+            this.radGroupUtskriftKorjournal.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.radGroupUtskriftKorjournal.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.radGroupUtskriftKorjournal.FooterImageIndex = -1;
             this.radGroupUtskriftKorjournal.FooterImageKey = "";

@@ -201,7 +201,6 @@ namespace Raltalin.Main
             // first because WinForms throws ArgumentException when a second binding is added for a
             // property that is already bound.
             dropDownSectionYearSelectYear.DataBindings.Clear();
-            dropDownSectionYearSelectYear.DataBindings.Add(new Binding("SelectedItem", yearDtoBindingSource, "Ar", true));
             dropDownSectionYearSelectYear.DataBindings.Add(new Binding("SelectedValue", yearDtoBindingSource, "Id", true));
             dropDownSectionYearSelectYear.DataBindings.Add(new Binding("Text", yearDtoBindingSource, "Ar", true));
 
@@ -942,7 +941,7 @@ namespace Raltalin.Main
             // message found stops the loop.
             var validationErrorFound = false;
 
-            foreach (Control control in groupBoxContact.Controls)
+            foreach (Control control in new System.Collections.ArrayList(groupBoxContact.Controls))
             {
                 if (errorProvider1.GetError(control).Length > 0)
                 {

@@ -253,6 +253,7 @@ namespace Raltalin.Main
             this.ShowInTaskbar = false;
             this.Text = "Huvudmän";
             this.ThemeName = "ControlDefault";
+            this.Activated += new System.EventHandler(this.HuvudmanListaFormEnter);
             this.Enter += new System.EventHandler(this.HuvudmanListaFormEnter);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.BeneficiariesFormFormClosed);
             ((System.ComponentModel.ISupportInitialize)(this.radSplitContainerMain)).EndInit();

@@ -80,7 +80,7 @@ namespace Raltalin.Main
 
             // Only direct children of groupBoxContact are scanned. A validated control moved into
             // a nested panel would be missed.
-            foreach (Control control in groupBoxContact.Controls)
+            foreach (Control control in new System.Collections.ArrayList(groupBoxContact.Controls))
             {
                 if (errorProvider1.GetError(control).Length != 0)
                 {

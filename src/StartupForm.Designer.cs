@@ -57,7 +57,7 @@ namespace Raltalin.Main
             this.lblText.Size = new System.Drawing.Size(560, 60);
             this.lblText.TabIndex = 1;
             this.lblText.Text = "Börja med att fylla i uppgifterna om dig som god man. Lägg sedan in dina huvudmän och " +
-    "för deras redovisning. Använd menyn till vänster för att välja vad du vill göra.";
+    "för deras redovisning. Använd menyn för att välja vad du vill göra.";
             // 
             // btnTrustee
             // 

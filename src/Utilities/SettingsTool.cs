@@ -39,11 +39,12 @@ namespace Raltalin.Utilities
         }
 
         /// <summary>
-        /// Mappen med användarens rapportmallar.
+        /// Mappen med användarens rapportmallar, med avslutande snedstreck: anroparna lägger
+        /// filnamnet direkt efter.
         /// </summary>
         public static string GetReportTemplatesPath()
         {
-            return Path.Combine(GetCurrentDbPath(), "Rapportmallar");
+            return Path.Combine(GetCurrentDbPath(), "Rapportmallar") + Path.DirectorySeparatorChar;
         }
 
         public static string GetApplicationVersion()

@@ -63,7 +63,11 @@ namespace Raltalin.Utilities
         /// </summary>
         public static bool ValidateFormData(Control pContainer, ErrorProvider pErrorProvider)
         {
-            foreach (Control lControl in pContainer.Controls)
+            // En kopia av samlingen: Monos ErrorProvider lägger till en ikonkontroll i samma
+            // behållare första gången GetError frågar om en kontroll.
+            var lControls = new Control[pContainer.Controls.Count];
+            pContainer.Controls.CopyTo(lControls, 0);
+            foreach (Control lControl in lControls)
             {
                 if (pErrorProvider.GetError(lControl).Length != 0)
                 {

@@ -15,16 +15,6 @@ namespace Telerik.WinControls.UI
         }
 
         public GridCellElement CellElement { get; private set; }
-
-        public GridViewRowInfo Row
-        {
-            get { return CellElement.RowInfo; }
-        }
-
-        public GridViewDataColumn Column
-        {
-            get { return CellElement.ColumnInfo; }
-        }
     }
 
     /// <summary>The look of one shown cell.</summary>

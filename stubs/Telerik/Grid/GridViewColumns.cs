@@ -81,32 +81,6 @@ namespace Telerik.WinControls.UI
         public int MaxLength { get; set; }
     }
 
-    public class GridViewDecimalColumn : GridViewDataColumn
-    {
-        public GridViewDecimalColumn()
-        {
-        }
-
-        public GridViewDecimalColumn(string fieldName)
-            : base(fieldName)
-        {
-        }
-
-        public int DecimalPlaces { get; set; }
-    }
-
-    public class GridViewDateTimeColumn : GridViewDataColumn
-    {
-        public GridViewDateTimeColumn()
-        {
-        }
-
-        public GridViewDateTimeColumn(string fieldName)
-            : base(fieldName)
-        {
-        }
-    }
-
     /// <summary>The columns of a grid; a change redraws the grid.</summary>
     public class GridViewColumnCollection : Collection<GridViewDataColumn>
     {

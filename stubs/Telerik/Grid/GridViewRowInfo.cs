@@ -27,12 +27,6 @@ namespace Telerik.WinControls.UI
 
         public GridViewCellInfoCollection Cells { get; private set; }
 
-        /// <summary>Position among the grid's data rows.</summary>
-        public int Index
-        {
-            get { return mGrid.Rows.IndexOf(this); }
-        }
-
         public bool IsSelected
         {
             get

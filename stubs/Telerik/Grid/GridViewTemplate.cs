@@ -61,12 +61,7 @@ namespace Telerik.WinControls.UI
     {
         None,
         Sum,
-        Count,
-        Avg,
-        Min,
-        Max,
-        First,
-        Last
+        Count
     }
 
     /// <summary>One figure of a summary row: Aggregate over the column Name, shown with FormatString.</summary>

@@ -212,7 +212,10 @@ namespace Telerik.WinControls.UI
                 mFilling = false;
             }
 
-            OnSelectionChanged(EventArgs.Empty);
+            if (!ReferenceEquals(lPreviousItem, CurrentRow == null ? null : CurrentRow.DataBoundItem))
+            {
+                OnSelectionChanged(EventArgs.Empty);
+            }
         }
 
         /// <summary>One column per property of the bound items, when the grid has no columns of its own.</summary>
@@ -295,16 +298,6 @@ namespace Telerik.WinControls.UI
                     return lNumbers.Sum();
                 case GridAggregateFunction.Count:
                     return lValues.Count;
-                case GridAggregateFunction.Avg:
-                    return lNumbers.Count == 0 ? 0m : lNumbers.Average();
-                case GridAggregateFunction.Min:
-                    return lNumbers.Count == 0 ? 0m : lNumbers.Min();
-                case GridAggregateFunction.Max:
-                    return lNumbers.Count == 0 ? 0m : lNumbers.Max();
-                case GridAggregateFunction.First:
-                    return lValues.FirstOrDefault();
-                case GridAggregateFunction.Last:
-                    return lValues.LastOrDefault();
                 default:
                     return null;
             }

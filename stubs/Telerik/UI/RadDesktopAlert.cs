@@ -14,10 +14,6 @@ namespace Telerik.WinControls.UI
     {
         private DesktopAlertPopup mPopup;
 
-        public RadDesktopAlert()
-        {
-        }
-
         public RadDesktopAlert(IContainer container)
         {
             container.Add(this);

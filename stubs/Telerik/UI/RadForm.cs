@@ -10,6 +10,16 @@ namespace Telerik.WinControls.UI
 
         public string ThemeName { get; set; }
 
+        /// <summary>
+        /// Kept off: Mono lays out an auto-sized form wrongly (controls behind group boxes, MDI
+        /// children at zero size), and the designers give every form its size.
+        /// </summary>
+        public override bool AutoSize
+        {
+            get { return false; }
+            set { }
+        }
+
         void ISupportInitialize.BeginInit()
         {
         }

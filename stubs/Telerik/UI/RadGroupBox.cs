@@ -7,9 +7,7 @@ namespace Telerik.WinControls.UI
 {
     public enum HeaderAlignment
     {
-        Left,
-        Center,
-        Right
+        Left
     }
 
     /// <summary>A GroupBox whose HeaderText is its Text; the other header/footer values are styling only.</summary>

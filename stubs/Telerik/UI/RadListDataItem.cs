@@ -19,11 +19,6 @@ namespace Telerik.WinControls.UI
         {
         }
 
-        public RadListDataItem(string text)
-        {
-            Text = text;
-        }
-
         public RadListDataItem(string text, object value)
         {
             Text = text;
@@ -122,19 +117,6 @@ namespace Telerik.WinControls.UI
         public void Add(RadListDataItem item)
         {
             mItems.Add(item);
-        }
-
-        public void Add(string text)
-        {
-            mItems.Add(new RadListDataItem(text));
-        }
-
-        public void AddRange(params RadListDataItem[] items)
-        {
-            foreach (var lItem in items)
-            {
-                mItems.Add(lItem);
-            }
         }
 
         public void Clear()

@@ -32,8 +32,7 @@ namespace Telerik.WinControls.UI
 
     public enum RadStatusBarLayoutStyle
     {
-        Stack,
-        Overflow
+        Stack
     }
 
     /// <summary>A StatusStrip; its items are RadItems.</summary>

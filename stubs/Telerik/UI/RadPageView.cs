@@ -12,10 +12,7 @@ namespace Telerik.WinControls.UI
     public enum StripViewButtons
     {
         None = 0,
-        Scroll = 1,
-        Close = 2,
-        ItemList = 4,
-        All = Scroll | Close | ItemList
+        All = 7
     }
 
     /// <summary>Child 0 of a RadPageView; styling only.</summary>
@@ -107,11 +104,6 @@ namespace Telerik.WinControls.UI
         public RadPageViewPage this[int index]
         {
             get { return (RadPageViewPage)mOwner.TabPages[index]; }
-        }
-
-        public void Add(RadPageViewPage page)
-        {
-            mOwner.TabPages.Add(page);
         }
 
         public IEnumerator<RadPageViewPage> GetEnumerator()

@@ -10,8 +10,7 @@ namespace Telerik.WinControls.UI.Docking
     public enum SplitPanelSizeMode
     {
         Auto,
-        Absolute,
-        Relative
+        Absolute
     }
 }
 
@@ -23,16 +22,11 @@ namespace Telerik.WinControls.UI
         public SplitPanelSizeMode SizeMode { get; set; }
 
         public Size AbsoluteSize { get; set; }
-
-        public SizeF AutoSizeScale { get; set; }
-
-        public Size SplitterCorrection { get; set; }
     }
 
     /// <summary>
-    /// A Panel that lays its SplitPanels out in the order they were added: side by side (Orientation
-    /// Vertical, the default) or stacked (Horizontal). Panels with an absolute size keep it; the others
-    /// share the rest.
+    /// A Panel that lays its SplitPanels out side by side in the order they were added, 4 pixels apart.
+    /// Panels with an absolute size keep its width; the others share the rest.
     /// </summary>
     public class RadSplitContainer : Panel, ISupportInitialize
     {
@@ -40,9 +34,7 @@ namespace Telerik.WinControls.UI
 
         public string ThemeName { get; set; }
 
-        public Orientation Orientation { get; set; } = Orientation.Vertical;
-
-        public int SplitterWidth { get; set; } = 4;
+        private const int SplitterWidth = 4;
 
         protected override void OnLayout(LayoutEventArgs levent)
         {
@@ -53,32 +45,24 @@ namespace Telerik.WinControls.UI
                 return;
             }
 
-            bool lSideBySide = Orientation == Orientation.Vertical;
             Rectangle lArea = DisplayRectangle;
-            int lTotal = (lSideBySide ? lArea.Width : lArea.Height) - SplitterWidth * (lPanels.Count - 1);
-            int lFixed = lPanels.Where(IsAbsolute).Sum(p => Length(p, lSideBySide));
+            int lTotal = lArea.Width - SplitterWidth * (lPanels.Count - 1);
+            int lFixed = lPanels.Where(IsAbsolute).Sum(p => p.SizeInfo.AbsoluteSize.Width);
             int lAutoCount = lPanels.Count(p => !IsAbsolute(p));
-            int lAutoLength = lAutoCount == 0 ? 0 : System.Math.Max(0, (lTotal - lFixed) / lAutoCount);
+            int lAutoWidth = lAutoCount == 0 ? 0 : System.Math.Max(0, (lTotal - lFixed) / lAutoCount);
 
-            int lPosition = lSideBySide ? lArea.Left : lArea.Top;
+            int lLeft = lArea.Left;
             foreach (var lPanel in lPanels)
             {
-                int lLength = IsAbsolute(lPanel) ? Length(lPanel, lSideBySide) : lAutoLength;
-                lPanel.Bounds = lSideBySide
-                    ? new Rectangle(lPosition, lArea.Top, lLength, lArea.Height)
-                    : new Rectangle(lArea.Left, lPosition, lArea.Width, lLength);
-                lPosition += lLength + SplitterWidth;
+                int lWidth = IsAbsolute(lPanel) ? lPanel.SizeInfo.AbsoluteSize.Width : lAutoWidth;
+                lPanel.Bounds = new Rectangle(lLeft, lArea.Top, lWidth, lArea.Height);
+                lLeft += lWidth + SplitterWidth;
             }
         }
 
         private static bool IsAbsolute(SplitPanel panel)
         {
             return panel.SizeInfo.SizeMode == SplitPanelSizeMode.Absolute;
-        }
-
-        private static int Length(SplitPanel panel, bool sideBySide)
-        {
-            return sideBySide ? panel.SizeInfo.AbsoluteSize.Width : panel.SizeInfo.AbsoluteSize.Height;
         }
 
         void ISupportInitialize.BeginInit()

@@ -1,5 +1,4 @@
 // Stand-in for Telerik UI for WinForms; not Telerik's code.
-using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -50,11 +49,6 @@ namespace Telerik.WinControls.UI
         public new RadTreeNode GetNodeAt(int x, int y)
         {
             return (RadTreeNode)base.GetNodeAt(x, y);
-        }
-
-        public new RadTreeNode GetNodeAt(Point pt)
-        {
-            return (RadTreeNode)base.GetNodeAt(pt);
         }
 
         public new void ExpandAll()
@@ -111,12 +105,6 @@ namespace Telerik.WinControls.UI
         public RadTreeNode()
         {
             Nodes = new RadTreeNodeCollection(base.Nodes);
-        }
-
-        public RadTreeNode(string text)
-            : this()
-        {
-            Text = text;
         }
 
         public new RadTreeNodeCollection Nodes { get; private set; }
@@ -176,31 +164,9 @@ namespace Telerik.WinControls.UI
             get { return (RadTreeNode)mNodes[index]; }
         }
 
-        public RadTreeNode this[string name]
-        {
-            get { return (RadTreeNode)mNodes[name]; }
-        }
-
-        public void Add(RadTreeNode node)
-        {
-            mNodes.Add(node);
-        }
-
-        public RadTreeNode Add(string text)
-        {
-            var lNode = new RadTreeNode(text);
-            mNodes.Add(lNode);
-            return lNode;
-        }
-
         public void AddRange(params RadTreeNode[] nodes)
         {
             mNodes.AddRange(nodes);
-        }
-
-        public void Clear()
-        {
-            mNodes.Clear();
         }
 
         public IEnumerator<RadTreeNode> GetEnumerator()

@@ -23,19 +23,11 @@ namespace Telerik.WinControls
 
     public enum RadFitToSizeMode
     {
-        FitToParentBounds,
-        FitToParentContent,
-        FitToParentPadding
+        FitToParentBounds
     }
 
     public enum GradientStyles
     {
-        Solid,
-        Linear,
-        Radial,
-        Glass,
-        OfficeGlass,
-        Gel,
-        Vista
+        Solid
     }
 }

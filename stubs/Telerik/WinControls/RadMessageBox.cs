@@ -5,7 +5,6 @@ namespace Telerik.WinControls
 {
     public enum RadMessageIcon
     {
-        None,
         Info,
         Question,
         Exclamation,

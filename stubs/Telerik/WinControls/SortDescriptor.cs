@@ -8,16 +8,6 @@ namespace Telerik.WinControls.Data
     /// <summary>Sorts a grid on the column named PropertyName.</summary>
     public class SortDescriptor
     {
-        public SortDescriptor()
-        {
-        }
-
-        public SortDescriptor(string propertyName, ListSortDirection direction)
-        {
-            PropertyName = propertyName;
-            Direction = direction;
-        }
-
         public string PropertyName { get; set; }
 
         public ListSortDirection Direction { get; set; }

@@ -3,12 +3,8 @@ using System.ComponentModel;
 
 namespace Telerik.WinControls.Themes
 {
-    /// <summary>The Desert theme component; it only carries its name.</summary>
+    /// <summary>The Desert theme component; it changes nothing in the stand-in.</summary>
     public class DesertTheme : Component
     {
-        public string ThemeName
-        {
-            get { return "Desert"; }
-        }
     }
 }
