@@ -2,6 +2,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Raltalin.Business;
+using Raltalin.Dto;
 using Raltalin.License;
 using Raltalin.Main;
 using Raltalin.Utilities;
@@ -13,35 +14,96 @@ namespace Raltalin.Tests
     [Collection("App")]
     public class StartTests
     {
-        private static void RunProgram()
+        /// <summary>Runs Program.Main, as the start command does.</summary>
+        private static void RunProgram(UiScript pScript)
         {
-            typeof(ApplicationForm).Assembly.EntryPoint.Invoke(null, null);
+            using (pScript.Start(30))
+            {
+                typeof(ApplicationForm).Assembly.EntryPoint.Invoke(null, null);
+                pScript.Verify();
+            }
+        }
+
+        private static void ForgetLicence()
+        {
+            Registry.CurrentUser.DeleteSubKeyTree(@"Software\Raltalin", false);
         }
 
         [Fact]
         public void FirstStartCreatesDataFileTakesTrialAndOpensMainWindow()
         {
             System.IO.File.Delete(SettingsTool.GetCurrentDbPathAndName());
-            Registry.CurrentUser.DeleteSubKeyTree(@"Software\Raltalin", false);
-            using (var lScript = new UiScript()
+            ForgetLicence();
+            RunProgram(new UiScript()
                 .On<LicensForm>(f => f.Press("cmdDemo"))
                 .Answer(DialogResult.OK)
                 .On<ApplicationForm>(f =>
                 {
                     Assert.Contains(f.MdiChildren, c => c is StartupForm);
                     Assert.Equal(new[] { "Start", "God man", "Huvudmän", "Säkerhet", "Konfiguration", "Hjälp", "Avsluta" },
-                                 f.Get<RadMenu>("menuMain").Items.Cast<ToolStripItem>().Select(i => i.Text.Replace("&", "")).ToArray());
-                    f.Get<ToolStripItem>("radMenuClose").PerformClick();
+                                 f.Get<RadMenu>("menuMain").Items.Cast<ToolStripItem>().Select(i => i.Text).ToArray());
                 })
-                .Start())
-            {
-                RunProgram();
-                lScript.Verify();
-            }
+                .On<DesktopAlertPopup>(f => Assert.Contains("30 dagar", f.ContentText))
+                .On<ApplicationForm>(f => f.Get<ToolStripItem>("radMenuClose").PerformClick()));
 
             Assert.True(LicenseVerifier.GetLicense().IsTrial);
             Assert.Equal(30, LicenseVerifier.GetLicense().TrialDaysLeft);
             Assert.Equal(1, BusinessManager.GetAccountScheme().Count());
+        }
+
+        [Fact]
+        public void AWrongKeyIsRefusedAndCancellingTheLicenceFormEndsTheProgram()
+        {
+            ForgetLicence();
+            var lScript = new UiScript()
+                .On<LicensForm>(f =>
+                {
+                    f.Get<RadTextBox>("txtKundnr").Text = "123";
+                    f.Get<RadTextBox>("txtLicens1").Text = "AAAAA";
+                    f.Get<RadTextBox>("txtLicens2").Text = "BBBBB";
+                    f.Get<RadTextBox>("txtLicens3").Text = "CCCCC";
+                    f.Get<RadTextBox>("txtLicens4").Text = "DDDDD";
+                    f.Press("cmdOk");
+                })
+                .Answer(DialogResult.OK)
+                .On<LicensForm>(f => f.Press("cmdCancel"))
+                .Answer(DialogResult.OK);
+            try
+            {
+                RunProgram(lScript);
+            }
+            finally
+            {
+                AppFixture.TakeTrial();
+            }
+
+            Assert.StartsWith("Felaktig licensnyckel.", lScript.Messages[0]);
+            Assert.StartsWith("Du har ingen giltig licensnyckel. Programmet avslutas.", lScript.Messages[1]);
+            Assert.Empty(Application.OpenForms.OfType<ApplicationForm>());
+        }
+
+        [Fact]
+        public void WithALicenceEachMenuItemOpensItsScreen()
+        {
+            AppFixture.ResetData();
+            BusinessManager.GetRaltalinBusiness().Add(new RaltalinDto { Fornamn = "Anna", Efternamn = "Lind" });
+            RunProgram(new UiScript().On<ApplicationForm>(f =>
+            {
+                var lScreens = new (string Item, System.Type Screen)[]
+                {
+                    ("radMenuTrustee", typeof(RaltalinForm)), ("radMenuBenificiary", typeof(HuvudmanListaForm)),
+                    ("radMenuSafety", typeof(SakerhetForm)), ("radMenuConfig", typeof(KonfigureraForm)),
+                    ("radMenuHelp", typeof(HjalpForm)), ("radMenuHem", typeof(StartupForm))
+                };
+                foreach (var lScreen in lScreens)
+                {
+                    f.Get<ToolStripItem>(lScreen.Item).PerformClick();
+                    Assert.Contains(Application.OpenForms.Cast<Form>(), c => c.GetType() == lScreen.Screen && c.Visible);
+                }
+
+                f.Get<ToolStripItem>("radMenuClose").PerformClick();
+            }));
+            Assert.Empty(Application.OpenForms.OfType<ApplicationForm>());
         }
     }
 }
