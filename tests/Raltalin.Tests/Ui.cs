@@ -159,6 +159,15 @@ namespace Raltalin.Tests
             pForm.Get<IButtonControl>(pButton).PerformClick();
         }
 
+        /// <summary>Clicks the tree node with this text, as the mouse does (Mono's Click carries the position).</summary>
+        public static void ClickNode(this Telerik.WinControls.UI.RadTreeView pTree, string pText)
+        {
+            TreeNode lNode = pTree.Nodes.Single(n => n.Text == pText);
+            var lCenter = new System.Drawing.Point(lNode.Bounds.X + 5, lNode.Bounds.Y + lNode.Bounds.Height / 2);
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(pTree, new object[] { new MouseEventArgs(MouseButtons.Left, 1, lCenter.X, lCenter.Y, 0) });
+        }
+
         /// <summary>Lets the form's pending events (Load, Shown, timers) run.</summary>
         public static void DoEvents()
         {
