@@ -14,16 +14,6 @@ namespace Raltalin.Tests
     [Collection("App")]
     public class StartTests
     {
-        /// <summary>Runs Program.Main, as the start command does.</summary>
-        private static void RunProgram(UiScript pScript)
-        {
-            using (pScript.Start(30))
-            {
-                typeof(ApplicationForm).Assembly.EntryPoint.Invoke(null, null);
-                pScript.Verify();
-            }
-        }
-
         private static void ForgetLicence()
         {
             Registry.CurrentUser.DeleteSubKeyTree(@"Software\Raltalin", false);
@@ -34,7 +24,7 @@ namespace Raltalin.Tests
         {
             System.IO.File.Delete(SettingsTool.GetCurrentDbPathAndName());
             ForgetLicence();
-            RunProgram(new UiScript()
+            Ui.RunProgram(new UiScript()
                 .On<LicensForm>(f => f.Press("cmdDemo"))
                 .Answer(DialogResult.OK)
                 .On<ApplicationForm>(f =>
@@ -70,7 +60,7 @@ namespace Raltalin.Tests
                 .Answer(DialogResult.OK);
             try
             {
-                RunProgram(lScript);
+                Ui.RunProgram(lScript);
             }
             finally
             {
@@ -87,7 +77,7 @@ namespace Raltalin.Tests
         {
             AppFixture.ResetData();
             BusinessManager.GetRaltalinBusiness().Add(new RaltalinDto { Fornamn = "Anna", Efternamn = "Lind" });
-            RunProgram(new UiScript().On<ApplicationForm>(f =>
+            Ui.RunProgram(new UiScript().On<ApplicationForm>(f =>
             {
                 var lScreens = new (string Item, System.Type Screen)[]
                 {

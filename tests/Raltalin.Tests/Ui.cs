@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Telerik.WinControls;
+using Telerik.WinControls.UI;
 
 namespace Raltalin.Tests
 {
@@ -14,6 +15,7 @@ namespace Raltalin.Tests
     internal sealed class UiScript : IDisposable
     {
         private readonly Queue<Func<bool>> mSteps = new Queue<Func<bool>>();
+        private readonly Queue<bool> mIsAnswer = new Queue<bool>();
         private readonly Timer mTimer = new Timer { Interval = 50 };
         private DateTime mDeadline;
 
@@ -30,6 +32,7 @@ namespace Raltalin.Tests
         /// <summary>Presses the button of the next message box that shows.</summary>
         public UiScript Answer(DialogResult pAnswer)
         {
+            mIsAnswer.Enqueue(true);
             mSteps.Enqueue(() =>
             {
                 var lBox = Application.OpenForms.OfType<RadMessageBoxForm>().LastOrDefault(f => f.Visible);
@@ -48,6 +51,7 @@ namespace Raltalin.Tests
         /// <summary>Acts on the next shown form of type T.</summary>
         public UiScript On<T>(Action<T> pAction) where T : Form
         {
+            mIsAnswer.Enqueue(false);
             mSteps.Enqueue(() =>
             {
                 var lForm = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible);
@@ -84,17 +88,27 @@ namespace Raltalin.Tests
 
         private void RunStep()
         {
+            if (Error != null)
+            {
+                // After a failure every dialog that still opens is closed, so the test ends.
+                CloseDialogs();
+                return;
+            }
+
             try
             {
-                if (mSteps.Count == 0)
+                var lBox = Application.OpenForms.OfType<RadMessageBoxForm>().LastOrDefault(f => f.Visible);
+                if (lBox != null && (mSteps.Count == 0 || !mIsAnswer.Peek()))
                 {
-                    mTimer.Stop();
+                    throw new InvalidOperationException("Unexpected message: " + lBox.MessageText);
                 }
-                else if (mSteps.Peek()())
+
+                if (mSteps.Count > 0 && mSteps.Peek()())
                 {
                     mSteps.Dequeue();
+                    mIsAnswer.Dequeue();
                 }
-                else if (DateTime.Now > mDeadline)
+                else if (mSteps.Count > 0 && DateTime.Now > mDeadline)
                 {
                     throw new TimeoutException("A form or message box that the test waits for never showed.");
                 }
@@ -109,7 +123,12 @@ namespace Raltalin.Tests
         {
             Error = Error ?? pException;
             mSteps.Clear();
-            mTimer.Stop();
+            mIsAnswer.Clear();
+            CloseDialogs();
+        }
+
+        private static void CloseDialogs()
+        {
             foreach (Form lForm in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
             {
                 lForm.Close();
@@ -160,12 +179,24 @@ namespace Raltalin.Tests
         }
 
         /// <summary>Clicks the tree node with this text, as the mouse does (Mono's Click carries the position).</summary>
-        public static void ClickNode(this Telerik.WinControls.UI.RadTreeView pTree, string pText)
+        public static void ClickNode(this RadTreeView pTree, string pText)
         {
-            TreeNode lNode = pTree.Nodes.Single(n => n.Text == pText);
+            Func<RadTreeNode, IEnumerable<RadTreeNode>> lWithChildren = null;
+            lWithChildren = n => new[] { n }.Concat(n.Nodes.SelectMany(lWithChildren));
+            TreeNode lNode = pTree.Nodes.SelectMany(lWithChildren).Single(n => n.Text == pText);
             var lCenter = new System.Drawing.Point(lNode.Bounds.X + 5, lNode.Bounds.Y + lNode.Bounds.Height / 2);
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(pTree, new object[] { new MouseEventArgs(MouseButtons.Left, 1, lCenter.X, lCenter.Y, 0) });
+        }
+
+        /// <summary>Runs Program.Main, as the start command does, with the script's steps.</summary>
+        public static void RunProgram(UiScript pScript)
+        {
+            using (pScript.Start(30))
+            {
+                typeof(Raltalin.Main.ApplicationForm).Assembly.EntryPoint.Invoke(null, null);
+                pScript.Verify();
+            }
         }
 
         /// <summary>Lets the form's pending events (Load, Shown, timers) run.</summary>
