@@ -194,6 +194,9 @@ namespace Raltalin.Main
 
         private void ResetDataBindinings()
         {
+            // Binding selects the list's first year; that is no choice of the user's, so the
+            // handler is detached until the current period is selected again below.
+            dropDownSectionYearSelectYear.SelectedIndexChanged -= DropDownSectionYearSelectYearSelectedIndexChanged;
             // Clearing empties the source before it gets the new year list, so periods that no
             // longer exist disappear from the list.
             yearDtoBindingSource.Clear();
@@ -201,6 +204,7 @@ namespace Raltalin.Main
             // first because WinForms throws ArgumentException when a second binding is added for a
             // property that is already bound.
             dropDownSectionYearSelectYear.DataBindings.Clear();
+            dropDownSectionYearSelectYear.DataBindings.Add(new Binding("SelectedItem", yearDtoBindingSource, "Ar", true));
             dropDownSectionYearSelectYear.DataBindings.Add(new Binding("SelectedValue", yearDtoBindingSource, "Id", true));
             dropDownSectionYearSelectYear.DataBindings.Add(new Binding("Text", yearDtoBindingSource, "Ar", true));
 
@@ -212,9 +216,8 @@ namespace Raltalin.Main
                 dropDownSectionYearSelectYear.DataSource = yearDtoBindingSource;
                 if (mAr > 0)
                 {
-                    // Reselects the current period after rebinding. The SelectedIndexChanged
-                    // handler ignores this, because the text equals mAr. With mAr at 0 this step
-                    // is skipped.
+                    // Reselects the current period after rebinding, while the SelectedIndexChanged
+                    // handler is detached. With mAr at 0 this step is skipped.
                     dropDownSectionYearSelectYear.SelectByText(Convert.ToString(mAr));
                 }
             }
@@ -226,6 +229,7 @@ namespace Raltalin.Main
                     "Om felet uppstår igen, tag en skärmbild på meddelandet och skicka till support@bokforing-support.example" + exception.Message,
                     SettingsTool.GetApplicationNameAndVersion(), MessageBoxButtons.OK, RadMessageIcon.Error);
             }
+            dropDownSectionYearSelectYear.SelectedIndexChanged += DropDownSectionYearSelectYearSelectedIndexChanged;
         }
 
         /// <summary>
@@ -1010,8 +1014,8 @@ namespace Raltalin.Main
 
         private void TxtContactPersonnrValidated(object pSender, EventArgs pE)
         {
-            var result = txtContactFirstName.IsTextBoxTextEmpty();
-            errorProvider1.SetError(txtContactFirstName, result ? "Du måste ange ett förnamn!" : "");
+            var result = txtContactPersonnr.IsTextBoxTextEmpty();
+            errorProvider1.SetError(txtContactPersonnr, result ? "Du måste ange ett personnummer!" : "");
         }
 
         private void TxtContactAddress1Validated(object pSender, EventArgs pE)

@@ -411,6 +411,7 @@ namespace Raltalin.Main
             this.Text = "Uppgifter om god man, ställföreträdare eller förvaltare";
             this.ThemeName = "ControlDefault";
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.TrusteeFormFormClosed);
+            this.Activated += new System.EventHandler(this.RaltalinFormEnter);
             this.Enter += new System.EventHandler(this.RaltalinFormEnter);
             ((System.ComponentModel.ISupportInitialize)(this.groupBoxContact)).EndInit();
             this.groupBoxContact.ResumeLayout(false);

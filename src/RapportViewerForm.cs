@@ -348,8 +348,9 @@ namespace Raltalin.Main {
 				// Failures from opening the file, deserializing, looking up parameters or fetching
 				// the name all end here.
 				RadMessageBox.Show("Rapporten kunde inte öppnas." + Environment.NewLine + ex.Message, SettingsTool.GetApplicationNameAndVersion(), System.Windows.Forms.MessageBoxButtons.OK, RadMessageIcon.Error);
-				// Closes the form because there is no report to show.
-				Close();
+				// Closes the form because there is no report to show. The constructors run this before
+				// the caller's ShowDialog, so the form closes as soon as it loads.
+				Load += delegate { Close(); };
 			}
 		}
 		#endregion

@@ -139,8 +139,9 @@ namespace Raltalin.Main
         {
             try
             {
-                // The date part follows the current culture's short date pattern.
-                backupSaveFileDialog.FileName = @"raltalin-backup" + DateTime.Today.ToShortDateString() + @".grbak";
+                // The date part as yyyy-MM-dd (the Swedish short date): a short date pattern with
+                // slashes would turn the offered name into folders that do not exist.
+                backupSaveFileDialog.FileName = @"raltalin-backup" + DateTime.Today.ToString("yyyy-MM-dd") + @".grbak";
                 if (backupSaveFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     // File name and folder are stored apart; a double-click in the history

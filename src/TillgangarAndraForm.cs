@@ -127,7 +127,7 @@ namespace Raltalin.Main
                     if (mKontoDto.SlutSaldo != null)
                     {
                         txtUtgBelopp.Text = FormatUtility.FormatAmountToPresentationValue(
-                            Convert.ToInt64(mKontoDto.SlutSaldo), DataEnums.Nummerformat.Svenskt);
+                            mKontoDto.SlutSaldo.Value, DataEnums.Nummerformat.Svenskt);
                     }
 
                     txtAttachment.Text = mKontoDto.BilagaNr;

@@ -52,6 +52,15 @@ namespace Raltalin.Business
         }
 
         /// <summary>
+        /// Huvudmannens poster år pAr från dag pStartdag till och med dag pSlutdag (dagnummer i året), sorterade på datum.
+        /// </summary>
+        public List<DagbokDto> GetAll(int pHuvudmanId, int pAr, int pStartdag, int pSlutdag, DataEnums.Sorteringsordning pSorteringsordning)
+        {
+            var lForstaDag = new DateTime(pAr, 1, 1);
+            return GetAll(pHuvudmanId, lForstaDag.AddDays(pStartdag - 1), lForstaDag.AddDays(pSlutdag - 1), pSorteringsordning);
+        }
+
+        /// <summary>
         /// Posten med id, eller null.
         /// </summary>
         public DagbokDto GetById(int pId)

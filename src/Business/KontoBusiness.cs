@@ -65,6 +65,8 @@ namespace Raltalin.Business
             lKontoDto.StartSaldoFormatterad = FormatUtility.FormatAmountToPresentationValue(lKontoDto.StartSaldo, pNummerformat);
             if (lKontoDto.Kontotyp == (int) DataEnums.KontoTyp.Monetary)
             {
+                // Ett bankkontos utgående saldo räknas fram; listan visar och summerar SlutSaldo.
+                lKontoDto.SlutSaldo = Convert.ToDecimal(pRecord["Saldo"]);
                 lKontoDto.SlutSaldoFormatterad = FormatUtility.FormatAmountToPresentationValue(Convert.ToDecimal(pRecord["Saldo"]), pNummerformat);
             }
             else

@@ -55,6 +55,15 @@ namespace Raltalin.Business
         }
 
         /// <summary>
+        /// Huvudmannens resor år pAr från dag pStartdag till och med dag pSlutdag (dagnummer i året), sorterade på datum.
+        /// </summary>
+        public List<KorjournalDto> GetAll(int pHuvudmanId, int pAr, int pStartdag, int pSlutdag, DataEnums.Sorteringsordning pSorteringsordning)
+        {
+            var lForstaDag = new DateTime(pAr, 1, 1);
+            return GetAll(pHuvudmanId, lForstaDag.AddDays(pStartdag - 1), lForstaDag.AddDays(pSlutdag - 1), pSorteringsordning);
+        }
+
+        /// <summary>
         /// Resan med id, eller null.
         /// </summary>
         public KorjournalDto GetById(int pId)

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
+using System.Linq;
 using Raltalin.Dto;
 using Raltalin.Enums;
 using Raltalin.Utilities;
@@ -83,6 +84,76 @@ namespace Raltalin.Business
         }
 
         /// <summary>
+        /// Kassaboken för kontot pKontoId: först kontots saldo före dag pStartdag (dagnummer i året),
+        /// sedan kontots bokförda poster dag pStartdag till och med pSlutdag i datumordning, var och en
+        /// med saldot efter posten.
+        /// </summary>
+        public List<VerifikationDto> GetKassabok(int pKontoId, int pStartdag, int pSlutdag)
+        {
+            List<VerifikationDto> lPoster = GetAllByAccount(true, DataEnums.TransaktionTyp.All, pKontoId, DataEnums.Nummerformat.Formatterat);
+            decimal lSaldo = BusinessManager.GetMonetary(HuvudmanId, Ar).GetById(pKontoId, DataEnums.Nummerformat.Formatterat).StartSaldo +
+                             lPoster.Where(p => p.Arsdag < pStartdag).Sum(p => p.Belopp);
+            var lKassabok = new List<VerifikationDto>
+                                {
+                                    new VerifikationDto
+                                        {
+                                            Namn = "Ingående saldo", KontoId = pKontoId, HuvudmanId = HuvudmanId, Ar = Ar,
+                                            TransaktionDatum = new DateTime(Ar, 1, 1).AddDays(pStartdag - 1), Arsdag = pStartdag,
+                                            SaldoFormaterat = FormatUtility.FormatAmountToPresentationValue(lSaldo, DataEnums.Nummerformat.Formatterat)
+                                        }
+                                };
+            foreach (VerifikationDto lPost in lPoster.Where(p => p.Arsdag >= pStartdag && p.Arsdag <= pSlutdag))
+            {
+                lSaldo += lPost.Belopp;
+                lPost.SaldoFormaterat = FormatUtility.FormatAmountToPresentationValue(lSaldo, DataEnums.Nummerformat.Formatterat);
+                lKassabok.Add(lPost);
+            }
+
+            return lKassabok;
+        }
+
+        /// <summary>
+        /// Kontospecifikationen: årets bokförda poster med postnamnet pTransaktionsnamn dag pStartdag till
+        /// och med pSlutdag (dagnummer i året), inkomster för KontospecifikationInkomster och annars
+        /// utgifter, i datumordning.
+        /// </summary>
+        public List<VerifikationDto> GetKontospecifikation(DataEnums.RapportTyp pRapporttyp, string pTransaktionsnamn, int pStartdag, int pSlutdag)
+        {
+            DataEnums.TransaktionTyp lTyp = pRapporttyp == DataEnums.RapportTyp.KontospecifikationInkomster
+                                                ? DataEnums.TransaktionTyp.Inkomst
+                                                : DataEnums.TransaktionTyp.Utgift;
+            return GetAll(true, lTyp, false, DataEnums.Nummerformat.Formatterat)
+                .Where(p => p.Namn == pTransaktionsnamn && p.Arsdag >= pStartdag && p.Arsdag <= pSlutdag).ToList();
+        }
+
+        /// <summary>
+        /// Årssammanställningen: årets inkomster (ArssammanstallningInkomster) eller annars utgifter per post.
+        /// </summary>
+        public List<RapportRadDto> GetArssammanstallning(DataEnums.RapportTyp pRapporttyp)
+        {
+            return GetSummaPerPost(pRapporttyp == DataEnums.RapportTyp.ArssammanstallningInkomster
+                                       ? DataEnums.TransaktionTyp.Inkomst
+                                       : DataEnums.TransaktionTyp.Utgift);
+        }
+
+        /// <summary>
+        /// Årets bokförda poster av typen pTransaktionTyp summerade per post, i postnamnsordning, under
+        /// rubriken "Inkomster" eller "Utgifter".
+        /// </summary>
+        public List<RapportRadDto> GetSummaPerPost(DataEnums.TransaktionTyp pTransaktionTyp)
+        {
+            string lRubrik = pTransaktionTyp == DataEnums.TransaktionTyp.Inkomst ? "Inkomster" : "Utgifter";
+            return GetAll(true, pTransaktionTyp, false, DataEnums.Nummerformat.Formatterat)
+                .GroupBy(p => p.Namn).OrderBy(g => g.Key)
+                .Select(g => new RapportRadDto
+                                 {
+                                     Rubrik = lRubrik, Namn = g.Key,
+                                     Belopp = FormatUtility.FormatAmountToPresentationValue(g.Sum(p => p.Belopp), DataEnums.Nummerformat.Formatterat)
+                                 })
+                .ToList();
+        }
+
+        /// <summary>
         /// Posten med id pId, eller null.
         /// </summary>
         public VerifikationDto GetById(int pId, DataEnums.Nummerformat pNummerformat)
@@ -125,9 +196,13 @@ namespace Raltalin.Business
         /// </summary>
         public int Delete(int pId)
         {
+            // Överföringens id läses först: i en DELETE kan SQLite räkna en delfråga på samma tabell
+            // först när raden pId redan är borttagen, och då blev det andra benet kvar.
+            int lOverforingId = Convert.ToInt32(DatabaseUtility.ExecuteScalar(
+                "SELECT OverforingId FROM Verifikation WHERE Id = @id", "@id", pId) ?? 0);
             int lRader = DatabaseUtility.ExecuteNonQuery(
-                "DELETE FROM Verifikation WHERE Id = @id OR OverforingId IN " +
-                "(SELECT OverforingId FROM Verifikation WHERE Id = @id AND OverforingId > 0)", "@id", pId);
+                "DELETE FROM Verifikation WHERE Id = @id OR (OverforingId > 0 AND OverforingId = @overforingId)",
+                "@id", pId, "@overforingId", lOverforingId);
             return lRader > 0 ? 1 : 0;
         }
 

@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
+using System.Linq;
 using Raltalin.Dto;
+using Raltalin.Enums;
 using Raltalin.Utilities;
 
 namespace Raltalin.Business
@@ -91,6 +93,60 @@ namespace Raltalin.Business
         {
             return Convert.ToInt32(DatabaseUtility.ExecuteScalar("SELECT COUNT(*) FROM Ar WHERE HuvudmanId = @huvudmanId",
                                                                  "@huvudmanId", mHuvudmanId));
+        }
+
+        /// <summary>
+        /// Årsräkningen eller sluträkningen för år pAr: kontonas ingående belopp, inkomsterna och
+        /// utgifterna per post och kontonas utgående belopp. Kontantmetoden tar med bankkonton/kontanter,
+        /// värdemetoden (ArsRedovisningVarde, SlutRedovisningVarde) även fastigheter/värdepapper och skulder.
+        /// </summary>
+        public List<RapportRadDto> GetArsredovisning(int pAr, DataEnums.RapportTyp pRapporttyp)
+        {
+            var lKontotyper = new List<DataEnums.KontoTyp> { DataEnums.KontoTyp.Monetary };
+            if (pRapporttyp == DataEnums.RapportTyp.ArsRedovisningVarde || pRapporttyp == DataEnums.RapportTyp.SlutRedovisningVarde)
+            {
+                lKontotyper.Add(DataEnums.KontoTyp.Tillgang);
+                lKontotyper.Add(DataEnums.KontoTyp.Skuld);
+            }
+
+            var lKonton = lKontotyper.SelectMany(t => BusinessManager.GetAccount(t, mHuvudmanId, pAr).GetAll(DataEnums.Nummerformat.Formatterat)).ToList();
+            VerifikationBusiness lPoster = BusinessManager.GetTransaktionsposter(mHuvudmanId, pAr);
+            return lKonton.Select(k => new RapportRadDto { Rubrik = GetKontotypNamn(k.Kontotyp) + ", ingående", Namn = k.Namn, Belopp = k.StartSaldoFormatterad })
+                .Concat(lPoster.GetSummaPerPost(DataEnums.TransaktionTyp.Inkomst))
+                .Concat(lPoster.GetSummaPerPost(DataEnums.TransaktionTyp.Utgift))
+                .Concat(lKonton.Select(k => new RapportRadDto { Rubrik = GetKontotypNamn(k.Kontotyp) + ", utgående", Namn = k.Namn, Belopp = k.SlutSaldoFormatterad }))
+                .ToList();
+        }
+
+        /// <summary>
+        /// Tillgångsförteckningen: huvudmannens bankkonton/kontanter, fastigheter/värdepapper och skulder
+        /// med ingående belopp i huvudmannens första period (tom utan period).
+        /// </summary>
+        public List<RapportRadDto> GetTillgangsforteckning()
+        {
+            ArDto lForsta = GetAll().FirstOrDefault();
+            if (lForsta == null)
+            {
+                return new List<RapportRadDto>();
+            }
+
+            return new[] { DataEnums.KontoTyp.Monetary, DataEnums.KontoTyp.Tillgang, DataEnums.KontoTyp.Skuld }
+                .SelectMany(t => BusinessManager.GetAccount(t, mHuvudmanId, lForsta.Ar).GetAll(DataEnums.Nummerformat.Formatterat))
+                .Select(k => new RapportRadDto { Rubrik = GetKontotypNamn(k.Kontotyp), Namn = k.Namn, Belopp = k.StartSaldoFormatterad })
+                .ToList();
+        }
+
+        private static string GetKontotypNamn(int pKontotyp)
+        {
+            switch ((DataEnums.KontoTyp) pKontotyp)
+            {
+                case DataEnums.KontoTyp.Monetary:
+                    return "Bankkonton/kontanter";
+                case DataEnums.KontoTyp.Tillgang:
+                    return "Fastigheter/värdepapper";
+                default:
+                    return "Skulder";
+            }
         }
 
         /// <summary>

@@ -18,7 +18,8 @@ namespace Raltalin.Dto
         public decimal StartSaldo { get; set; }
 
         /// <summary>
-        /// Utgående belopp som angetts för en tillgång eller skuld; null när det inte angetts.
+        /// Utgående belopp: för bankkonton ingående belopp plus kontots transaktioner, för
+        /// tillgångar och skulder det angivna beloppet (null när det inte angetts).
         /// </summary>
         public decimal? SlutSaldo { get; set; }
 

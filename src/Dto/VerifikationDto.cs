@@ -27,6 +27,11 @@ namespace Raltalin.Dto
         /// </summary>
         public string BeloppFormaterat { get; set; }
 
+        /// <summary>
+        /// Kontots saldo efter posten som text; bara kassaboken (VerifikationBusiness.GetKassabok) sätter det.
+        /// </summary>
+        public string SaldoFormaterat { get; set; }
+
         public int VerifikationNr { get; set; }
 
         public int KontoId { get; set; }

@@ -16,6 +16,7 @@ namespace Raltalin.Tests
     {
         private readonly Queue<Func<bool>> mSteps = new Queue<Func<bool>>();
         private readonly Queue<bool> mIsAnswer = new Queue<bool>();
+        private static readonly List<UiScript> sActive = new List<UiScript>();
         private readonly Timer mTimer = new Timer { Interval = 50 };
         private DateTime mDeadline;
 
@@ -82,6 +83,7 @@ namespace Raltalin.Tests
         public UiScript Start(int pSeconds = 20)
         {
             mDeadline = DateTime.Now.AddSeconds(pSeconds);
+            sActive.Add(this);
             mTimer.Start();
             return this;
         }
@@ -98,7 +100,7 @@ namespace Raltalin.Tests
             try
             {
                 var lBox = Application.OpenForms.OfType<RadMessageBoxForm>().LastOrDefault(f => f.Visible);
-                if (lBox != null && (mSteps.Count == 0 || !mIsAnswer.Peek()))
+                if (lBox != null && !sActive.Any(s => s.mIsAnswer.Count > 0 && s.mIsAnswer.Peek()))
                 {
                     throw new InvalidOperationException("Unexpected message: " + lBox.MessageText);
                 }
@@ -127,12 +129,10 @@ namespace Raltalin.Tests
             CloseDialogs();
         }
 
+        /// <summary>Closes the innermost open dialog; the next tick closes the one under it.</summary>
         private static void CloseDialogs()
         {
-            foreach (Form lForm in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-            {
-                lForm.Close();
-            }
+            Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal)?.Close();
         }
 
         /// <summary>Fails the test when a step failed or did not run.</summary>
@@ -151,6 +151,7 @@ namespace Raltalin.Tests
 
         public void Dispose()
         {
+            sActive.Remove(this);
             mTimer.Dispose();
         }
     }

@@ -10,9 +10,11 @@ namespace Telerik.Reporting
 {
     /// <summary>
     /// The data of a report: the public method DataMember of the type DataSource ("Namespace.Type,
-    /// Assembly"), static or on a new instance. Each method argument is the Parameter of that name: its
-    /// Value "= Parameters.X.Value" takes report parameter X, any other Value is taken as written. An
-    /// argument without a Parameter takes the report parameter of the same name.
+    /// Assembly"), static or on a new instance made with the type's first public constructor. Each
+    /// method or constructor argument is the Parameter of that name: its Value "= Parameters.X.Value"
+    /// takes report parameter X, any other Value is taken as written. An argument without a Parameter
+    /// takes the report parameter of the same name. Of several methods named DataMember, the one whose
+    /// arguments all have a value is called.
     /// </summary>
     public class ObjectDataSource
     {
@@ -35,7 +37,7 @@ namespace Telerik.Reporting
         {
             Type lType = Type.GetType(DataSource, true);
             MethodInfo lMethod = lType.GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance)
-                .FirstOrDefault(m => m.Name == DataMember);
+                .FirstOrDefault(m => m.Name == DataMember && m.GetParameters().All(p => HasArgument(p, reportParameters)));
             if (lMethod == null)
             {
                 throw new MissingMethodException(DataSource, DataMember);
@@ -44,13 +46,25 @@ namespace Telerik.Reporting
             object[] lArguments = lMethod.GetParameters().Select(p => GetArgument(p, reportParameters)).ToArray();
             try
             {
-                return lMethod.Invoke(lMethod.IsStatic ? null : Activator.CreateInstance(lType), lArguments);
+                object lInstance = null;
+                if (!lMethod.IsStatic)
+                {
+                    ConstructorInfo lConstructor = lType.GetConstructors().First();
+                    lInstance = lConstructor.Invoke(lConstructor.GetParameters().Select(p => GetArgument(p, reportParameters)).ToArray());
+                }
+
+                return lMethod.Invoke(lInstance, lArguments);
             }
             catch (TargetInvocationException ex)
             {
                 ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
                 throw;
             }
+        }
+
+        private bool HasArgument(ParameterInfo parameter, ReportParameterCollection reportParameters)
+        {
+            return Parameters.Any(p => p.Name == parameter.Name) || reportParameters[parameter.Name] != null;
         }
 
         private object GetArgument(ParameterInfo parameter, ReportParameterCollection reportParameters)

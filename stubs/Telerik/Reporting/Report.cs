@@ -1,5 +1,6 @@
 // Stand-in for Telerik Reporting; not Telerik's code.
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Xml.Serialization;
 
@@ -22,6 +23,8 @@ namespace Telerik.Reporting
     /// &lt;/Report&gt;
     /// </code>
     /// The data shown is DataSource when the code sets it, otherwise what ObjectDataSource returns.
+    /// Columns, when given, names the fields shown and their headings:
+    /// &lt;Columns&gt;&lt;Column Field="TransaktionDatum" Header="Datum" Format="yyyy-MM-dd" /&gt;&lt;/Columns&gt;.
     /// </summary>
     [XmlRoot("Report")]
     public class Report
@@ -29,6 +32,7 @@ namespace Telerik.Reporting
         public Report()
         {
             ReportParameters = new ReportParameterCollection();
+            Columns = new List<ReportColumn>();
         }
 
         public string Title { get; set; }
@@ -40,6 +44,10 @@ namespace Telerik.Reporting
         public ReportParameterCollection ReportParameters { get; set; }
 
         public ObjectDataSource ObjectDataSource { get; set; }
+
+        [XmlArray("Columns")]
+        [XmlArrayItem("Column")]
+        public List<ReportColumn> Columns { get; set; }
 
         /// <summary>Data set by the code: a list, a BindingSource or one object.</summary>
         [XmlIgnore]
@@ -55,6 +63,19 @@ namespace Telerik.Reporting
 
             return ObjectDataSource == null ? null : ObjectDataSource.Select(ReportParameters);
         }
+    }
+
+    /// <summary>A field of the report's data that is shown: its Field (property name), Header and Format.</summary>
+    public class ReportColumn
+    {
+        [XmlAttribute]
+        public string Field { get; set; }
+
+        [XmlAttribute]
+        public string Header { get; set; }
+
+        [XmlAttribute]
+        public string Format { get; set; }
     }
 
     /// <summary>A parameter of a report: its Name, the Text shown beside it and its Value.</summary>

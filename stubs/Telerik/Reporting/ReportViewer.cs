@@ -40,7 +40,8 @@ namespace Telerik.ReportViewer.WinForms
     /// <summary>
     /// Shows a Report plainly: its title (Label "lblTitle"), its parameters as "Text: Value" lines
     /// (Label "lblParameters") and its data in a read-only DataGridView ("gridData"): one row per item
-    /// and one column per public property for a list, or Namn/Värde rows for a single object.
+    /// and one column per public property for a list, or Namn/Värde rows for a single object; only the
+    /// fields that Report.Columns names, under its headings, when it names any.
     /// </summary>
     public class ReportViewer : UserControl
     {
@@ -113,14 +114,16 @@ namespace Telerik.ReportViewer.WinForms
                 ? ListBindingHelper.GetListItemProperties(list)
                 : lItems.Count == 0 ? new PropertyDescriptorCollection(null) : TypeDescriptor.GetProperties(lItems[0]);
 
-            foreach (PropertyDescriptor lProperty in lProperties)
+            var lShown = GetColumns(lProperties);
+            foreach (var lColumn in lShown)
             {
-                mGrid.Columns.Add(lProperty.Name, lProperty.DisplayName);
+                int lIndex = mGrid.Columns.Add(lColumn.Item1.Name, lColumn.Item2.Header ?? lColumn.Item1.DisplayName);
+                mGrid.Columns[lIndex].DefaultCellStyle.Format = lColumn.Item2.Format;
             }
 
             foreach (var lItem in lItems)
             {
-                mGrid.Rows.Add(lProperties.Cast<PropertyDescriptor>().Select(p => p.GetValue(lItem)).ToArray());
+                mGrid.Rows.Add(lShown.Select(c => c.Item1.GetValue(lItem)).ToArray());
             }
         }
 
@@ -128,10 +131,22 @@ namespace Telerik.ReportViewer.WinForms
         {
             mGrid.Columns.Add("Namn", "Namn");
             mGrid.Columns.Add("Varde", "Värde");
-            foreach (PropertyDescriptor lProperty in TypeDescriptor.GetProperties(item))
+            foreach (var lColumn in GetColumns(TypeDescriptor.GetProperties(item)))
             {
-                mGrid.Rows.Add(lProperty.DisplayName, lProperty.GetValue(item));
+                mGrid.Rows.Add(lColumn.Item2.Header ?? lColumn.Item1.DisplayName, lColumn.Item1.GetValue(item));
             }
+        }
+
+        /// <summary>The properties that Report.Columns names, in its order; every property when it names none.</summary>
+        private System.Collections.Generic.List<Tuple<PropertyDescriptor, ReportColumn>> GetColumns(PropertyDescriptorCollection properties)
+        {
+            if (Report.Columns.Count == 0)
+            {
+                return properties.Cast<PropertyDescriptor>().Select(p => Tuple.Create(p, new ReportColumn())).ToList();
+            }
+
+            return Report.Columns.Select(c => Tuple.Create(properties.Find(c.Field, false)
+                                                           ?? throw new ArgumentException("The report's data has no field " + c.Field), c)).ToList();
         }
     }
 }
