@@ -38,13 +38,9 @@ namespace Raltalin.Tests
             return lForm;
         }
 
-        /// <summary>A mouse click on a node of the tree: Mono raises Click with the pointer's MouseEventArgs.</summary>
         private static void Click(KonfigureraForm pForm, string pSection)
         {
-            var lTree = pForm.Get<RadTreeView>("radTreeView1");
-            RadTreeNode lNode = lTree.Nodes.Single(n => n.Text == pSection);
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(lTree, new object[] { new MouseEventArgs(MouseButtons.Left, 1, lNode.Bounds.X + 2, lNode.Bounds.Y + 2, 0) });
+            pForm.Get<RadTreeView>("radTreeView1").ClickNode(pSection);
             Ui.DoEvents();
         }
 
@@ -53,19 +49,8 @@ namespace Raltalin.Tests
 
         private static List<string> Run(Action pAction, UiScript pScript)
         {
-            // After a failed step, closes the dialogs still open: the script closes them all at
-            // once, and a dialog under another one misses that close.
-            using (var lGuard = new Timer { Interval = 200 })
             using (pScript.Start())
             {
-                lGuard.Tick += (s, e) =>
-                {
-                    foreach (Form lOpen in Application.OpenForms.Cast<Form>().Where(f => f.Modal && pScript.Error != null).ToList())
-                    {
-                        lOpen.Close();
-                    }
-                };
-                lGuard.Start();
                 pAction();
                 pScript.Verify();
                 return pScript.Messages;

@@ -74,13 +74,9 @@ namespace Raltalin.Tests
                 .Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.FormattedValue)).ToArray()).ToArray();
         }
 
-        /// <summary>Clicks the tree node with this text (a root node or a child) as the mouse does.</summary>
         private static void ClickTreeNode(Form pForm, string pText)
         {
-            var lTree = pForm.Get<RadTreeView>("radTreeView1");
-            TreeNode lNode = lTree.Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>().Concat(new[] { n })).Single(n => n.Text == pText);
-            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(lTree, new object[] { new MouseEventArgs(MouseButtons.Left, 1, lNode.Bounds.X + 5, lNode.Bounds.Y + lNode.Bounds.Height / 2, 0) });
+            pForm.Get<RadTreeView>("radTreeView1").ClickNode(pText);
             Ui.DoEvents();
         }
 
