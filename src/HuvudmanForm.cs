@@ -1140,6 +1140,7 @@ namespace Raltalin.Main
 
         private void BtnContactCancelClick(object pSender, EventArgs pE)
         {
+            UpdateSectionContactData();
             SetContactEditMode(false);
         }
 

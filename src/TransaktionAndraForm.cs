@@ -452,7 +452,7 @@ namespace Raltalin.Main
         {
             // This is also called directly from BtnSaveClick before the error check.
             bool inputChecker = ValidationUtility.IsDropDownTextEmpty(dropDownIncomes);
-            errorProvider1.SetError(dropDownIncomes, inputChecker ? "Du måste ange ett personnummer" : "");
+            errorProvider1.SetError(dropDownIncomes, inputChecker ? "Du måste välja en post" : "");
         }
 
         /// <summary>
@@ -463,7 +463,7 @@ namespace Raltalin.Main
         private void TxtAmountValidated(object pSender, EventArgs pE)
         {
             bool inputChecker = ValidationUtility.IsTextBoxTextEmpty(txtAmount);
-            errorProvider1.SetError(txtAmount, inputChecker ? "Du måste ange ett personnummer" : "");
+            errorProvider1.SetError(txtAmount, inputChecker ? "Du måste ange ett belopp" : "");
         }
 
         /// <summary>
@@ -474,7 +474,7 @@ namespace Raltalin.Main
         private void DropDownAccountsValidated(object pSender, EventArgs pE)
         {
             bool inputChecker = ValidationUtility.IsDropDownTextEmpty(dropDownAccounts);
-            errorProvider1.SetError(dropDownAccounts, inputChecker ? "Du måste ange ett personnummer" : "");
+            errorProvider1.SetError(dropDownAccounts, inputChecker ? "Du måste välja ett konto" : "");
         }
 
         #endregion

@@ -34,31 +34,31 @@ namespace Raltalin.License
         }
 
         /// <summary>
-        /// Sant när licensnyckeln hör till kundnumret. En prövonyckel (kund "demo") stämmer
-        /// även när prövoperioden har gått ut.
+        /// Sant när licensnyckeln är den här datorns prövonyckel (kund "demo"), även när
+        /// prövoperioden har gått ut. En köpt nyckel kontrolleras mot säljarens nyckel, som
+        /// programmet inte har: alla andra kundnummer nekas.
         /// </summary>
         public static bool VerifySerialNumber(string pSerialNumber, string pCustomerNumber)
         {
             string lCustomerNo = pCustomerNumber.Trim();
-            if (lCustomerNo == "")
+            if (lCustomerNo != LicenseGenerator.TrialCustomerNo)
             {
                 return false;
             }
 
-            string lTrialId = lCustomerNo == LicenseGenerator.TrialCustomerNo ? LicenseGenerator.GetMachineTrialId() : "";
-            return LicenseGenerator.GenerateSerialNumber(lTrialId, lCustomerNo) == pSerialNumber.Trim().ToUpperInvariant();
+            return LicenseGenerator.GenerateSerialNumber(LicenseGenerator.GetMachineTrialId(), lCustomerNo) == pSerialNumber.Trim().ToUpperInvariant();
         }
 
         /// <summary>
         /// Dagar kvar på prövoperioden för en kontrollerad nyckel: 30 på startdagen, 0 eller
-        /// mindre när den har gått ut. En köpt nyckel har ingen gräns (int.MaxValue).
+        /// mindre när den har gått ut eller när nyckeln inte är datorns prövonyckel.
         /// </summary>
         public static int GetRemainingTrialDays(string pSerialNumber)
         {
             string lTrialSerial = LicenseGenerator.GenerateSerialNumber(LicenseGenerator.GetMachineTrialId(), LicenseGenerator.TrialCustomerNo);
             if (pSerialNumber.Trim().ToUpperInvariant() != lTrialSerial)
             {
-                return int.MaxValue;
+                return 0;
             }
 
             var lKey = RegistryTools.GetApplicationRegistryKey();

@@ -363,7 +363,7 @@ namespace Raltalin.Tests
                 Fill(f, "txtAmount", "");
                 f.Press("btnSave");
                 Assert.True(f.Visible);
-                Assert.NotEmpty(f.Get<ErrorProvider>("errorProvider1").GetError(f.Get<RadTextBox>("txtAmount")));
+                Assert.Equal("Du måste ange ett belopp", f.Get<ErrorProvider>("errorProvider1").GetError(f.Get<RadTextBox>("txtAmount")));
                 f.Press("btnAbort");
             }));
             Assert.Empty(lMessages);

@@ -241,6 +241,7 @@ namespace Raltalin.Tests
                 lAdress.Text = "Lilla gatan 5";
                 lForm.Press("btnContactCancel");
                 Assert.False(lAdress.Enabled);
+                Assert.Equal("Storgatan 1", lAdress.Text);
                 Assert.Equal("Storgatan 1", BusinessManager.GetHuvudmanBusiness().GetById(lId).Adress);
 
                 lForm.Press("btnContactEdit");

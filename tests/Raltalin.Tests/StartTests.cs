@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -45,16 +46,21 @@ namespace Raltalin.Tests
         public void AWrongKeyIsRefusedAndCancellingTheLicenceFormEndsTheProgram()
         {
             ForgetLicence();
-            var lScript = new UiScript()
-                .On<LicensForm>(f =>
+            // Only this machine's trial key passes: a key made for another customer number is refused too.
+            Action<LicensForm, string> lEnter = (f, pKey) =>
+            {
+                f.Get<RadTextBox>("txtKundnr").Text = "123";
+                string[] lParts = pKey.Split('-');
+                for (int i = 0; i < 4; i++)
                 {
-                    f.Get<RadTextBox>("txtKundnr").Text = "123";
-                    f.Get<RadTextBox>("txtLicens1").Text = "AAAAA";
-                    f.Get<RadTextBox>("txtLicens2").Text = "BBBBB";
-                    f.Get<RadTextBox>("txtLicens3").Text = "CCCCC";
-                    f.Get<RadTextBox>("txtLicens4").Text = "DDDDD";
-                    f.Press("cmdOk");
-                })
+                    f.Get<RadTextBox>("txtLicens" + (i + 1)).Text = lParts[i];
+                }
+                f.Press("cmdOk");
+            };
+            var lScript = new UiScript()
+                .On<LicensForm>(f => lEnter(f, "AAAAA-BBBBB-CCCCC-DDDDD"))
+                .Answer(DialogResult.OK)
+                .On<LicensForm>(f => lEnter(f, LicenseGenerator.GenerateSerialNumber("", "123")))
                 .Answer(DialogResult.OK)
                 .On<LicensForm>(f => f.Press("cmdCancel"))
                 .Answer(DialogResult.OK);
@@ -68,7 +74,8 @@ namespace Raltalin.Tests
             }
 
             Assert.StartsWith("Felaktig licensnyckel.", lScript.Messages[0]);
-            Assert.StartsWith("Du har ingen giltig licensnyckel. Programmet avslutas.", lScript.Messages[1]);
+            Assert.StartsWith("Felaktig licensnyckel.", lScript.Messages[1]);
+            Assert.StartsWith("Du har ingen giltig licensnyckel. Programmet avslutas.", lScript.Messages[2]);
             Assert.Empty(Application.OpenForms.OfType<ApplicationForm>());
         }
 

@@ -129,10 +129,14 @@ namespace Raltalin.Tests
             CloseDialogs();
         }
 
-        /// <summary>Closes the innermost open dialog; the next tick closes the one under it.</summary>
+        /// <summary>
+        /// Closes the innermost open dialog, or when none is left the last open form (a started
+        /// program's main window); the next tick closes the one under it.
+        /// </summary>
         private static void CloseDialogs()
         {
-            Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal)?.Close();
+            var lForms = Application.OpenForms.Cast<Form>();
+            (lForms.LastOrDefault(f => f.Modal) ?? lForms.LastOrDefault())?.Close();
         }
 
         /// <summary>Fails the test when a step failed or did not run.</summary>
