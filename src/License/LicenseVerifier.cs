@@ -55,8 +55,7 @@ namespace Raltalin.License
         /// </summary>
         public static int GetRemainingTrialDays(string pSerialNumber)
         {
-            string lTrialSerial = LicenseGenerator.GenerateSerialNumber(LicenseGenerator.GetMachineTrialId(), LicenseGenerator.TrialCustomerNo);
-            if (pSerialNumber.Trim().ToUpperInvariant() != lTrialSerial)
+            if (!VerifySerialNumber(pSerialNumber, LicenseGenerator.TrialCustomerNo))
             {
                 return 0;
             }
