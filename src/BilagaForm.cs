@@ -123,6 +123,8 @@ namespace Raltalin.Main {
                     } else {
                         RadMessageBox.Show("Kunde inte spara" + Environment.NewLine + Environment.NewLine +
                                            "Bilaga", SettingsTool.GetApplicationNameAndVersion(), MessageBoxButtons.OK, RadMessageIcon.Error);
+                        DialogResult = DialogResult.None;
+                        return;
                     }
                     Close();
                 } else if (mBilagaBusiness.Update(mBilagaDto, mGamlaBilagaNr) == 1) {
@@ -131,11 +133,13 @@ namespace Raltalin.Main {
                 } else {
                     RadMessageBox.Show("Kunde inte uppdatera" + Environment.NewLine + Environment.NewLine +
                                        "Bilaga", SettingsTool.GetApplicationNameAndVersion(), MessageBoxButtons.OK, RadMessageIcon.Error);
+                    DialogResult = DialogResult.None;
                 }
             } catch (Exception exc) {
                 RadMessageBox.Show("Kunde inte spara" + Environment.NewLine + Environment.NewLine + "Bilaga" +
                                    Environment.NewLine + Environment.NewLine + exc.Message, SettingsTool.GetApplicationNameAndVersion(),
                                    MessageBoxButtons.OK, RadMessageIcon.Error);
+                DialogResult = DialogResult.None;
             }
         }
 

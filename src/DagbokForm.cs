@@ -416,6 +416,7 @@ namespace Raltalin.Main
                                    MessageBoxButtons.OK, RadMessageIcon.Info);
                 BindEventTypes();
             }
+            handelsetypForm.Dispose();
         }
         #endregion
 
@@ -528,13 +529,15 @@ namespace Raltalin.Main
                     var id = BusinessManager.GetDagbokBusiness().Add(mDagbokDto);
 
                     // Add returns the new primary key, and only a key above 0 counts as success.
-                    // The form closes in both cases, after the error message when the add fails.
+                    // When the add fails the error message is shown and the dialog stays open.
                     if (id > 0)
                         // Set the reuslt to OK
                         DialogResult = DialogResult.OK;
                     else
                     {
                         RadMessageBox.Show("Kunde inte spara" + Environment.NewLine + Environment.NewLine + "Dagboksnotering", SettingsTool.GetApplicationNameAndVersion(), MessageBoxButtons.OK, RadMessageIcon.Error);
+                        DialogResult = DialogResult.None;
+                        return;
                     }
 
                     // Close form
@@ -558,6 +561,7 @@ namespace Raltalin.Main
                     else
                     {
                         RadMessageBox.Show("Kunde inte uppdatera" + Environment.NewLine + Environment.NewLine + "Dagboksnotering", SettingsTool.GetApplicationNameAndVersion(), MessageBoxButtons.OK, RadMessageIcon.Error);
+                        DialogResult = DialogResult.None;
                     }
                 }
 
@@ -565,6 +569,7 @@ namespace Raltalin.Main
             catch (Exception ex)
             {
                 RadMessageBox.Show("Kunde inte spara" + Environment.NewLine + Environment.NewLine + "Dagboksnotering" + Environment.NewLine + Environment.NewLine + ex.Message, SettingsTool.GetApplicationNameAndVersion(), MessageBoxButtons.OK, RadMessageIcon.Error);
+                DialogResult = DialogResult.None;
 
             }
         }

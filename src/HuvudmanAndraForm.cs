@@ -187,12 +187,15 @@ namespace Raltalin.Main
             
 
                 // Only a positive result counts as success. Zero or a negative value shows the
-                // error message.
+                // error message and keeps the form open, so the data can be corrected and saved again.
                 if (lResult > 0)
                 	DialogResult = DialogResult.OK;
 				else
+				{
 					RadMessageBox.Show("Kunde inte spara huvudman.", SettingsTool.GetApplicationNameAndVersion(),
                                    MessageBoxButtons.OK, RadMessageIcon.Error);
+					return;
+				}
 
                  Close();
 
@@ -201,6 +204,7 @@ namespace Raltalin.Main
             {
                 RadMessageBox.Show("Kunde inte spara huvudman." + Environment.NewLine + Environment.NewLine + e.Message,
                                    SettingsTool.GetApplicationNameAndVersion(), MessageBoxButtons.OK, RadMessageIcon.Error);
+                return;
             }
             Close();
         }

@@ -276,11 +276,14 @@ namespace Raltalin.Main
             btnSectionYearSave.Enabled = false;
 
             // Periods can be created only up to the current calendar year. Once the most recent
-            // period equals this year, the New button is turned off. This method never turns it
-            // back on.
+            // period equals this year, the New button is turned off; otherwise it is on.
             if (mArBusiness.GetMostRecent() == DateTime.Now.Year)
             {
                 btnSectionYearNew.Enabled = false;
+            }
+            else
+            {
+                btnSectionYearNew.Enabled = true;
             }
         }
 
@@ -337,11 +340,13 @@ namespace Raltalin.Main
                         MessageBoxButtons.OK, RadMessageIcon.Info);
 
                     // mForgaendeAr holds the year that was selected before the last change in the
-                    // year list. When no change has happened it is 0, mAr becomes 0, and
-                    // UpdateSectionYearData picks the most recent remaining period.
+                    // year list. When no change has happened, or it was used by an earlier delete,
+                    // it is 0, mAr becomes 0, and UpdateSectionYearData picks the most recent
+                    // remaining period.
                     if (mForgaendeAr > 0)
                     {
                         mAr = mForgaendeAr;
+                        mForgaendeAr = 0;
                     }
                     else
                     {
@@ -2441,6 +2446,7 @@ namespace Raltalin.Main
             }
 
             rapportViewerForm.ShowDialog(this);
+            rapportViewerForm.Dispose();
         }
 
         private void BtnPrintKontospecifikationClick(object pSender, EventArgs pE)
@@ -2501,6 +2507,7 @@ namespace Raltalin.Main
                                                           DataEnums.RapportTyp.ArsspecifikationUtgift);
             }
             rapportViewerForm.ShowDialog(this);
+            rapportViewerForm.Dispose();
         }
 
         private void BtnArsredogorelseOppnaClick(object pSender, EventArgs pE)

@@ -69,7 +69,12 @@ namespace Raltalin.Main
 
         private void OpenBeneficiary()
         {
-            // Needs at least one selected row; the first cell is read as the person's id.
+            // Nothing is opened without a selected row; the first cell is read as the person's id.
+            if (gridViewBeneficiaries.SelectedRows.Count == 0)
+            {
+                return;
+            }
+
             int lId = Convert.ToInt32(gridViewBeneficiaries.SelectedRows[0].Cells[0].Value);
             mOpenBenificiary = true;
             mApplicationForm.OpenBeneficiaryForm(lId);
@@ -77,6 +82,11 @@ namespace Raltalin.Main
 
         private void DeleteBeneficiary()
         {
+            if (gridViewBeneficiaries.SelectedRows.Count == 0)
+            {
+                return;
+            }
+
             // The confirmation is asked only when the "confirmonedit" setting is true; otherwise
             // the person is deleted at once.
             if (Convert.ToBoolean(BusinessManager.GetSettings().GetByName("confirmonedit").Value))

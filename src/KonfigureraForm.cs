@@ -370,6 +370,10 @@ namespace Raltalin.Main {
         }
 
         private void BtnSchemeDeleteClick(object pSender, EventArgs pE) {
+            if (listAccountSchemes.SelectedIndex == -1) {
+                RadMessageBox.Show(this, "Välj en kontoplan i listan.", "Kontoplan - radera", MessageBoxButtons.OK, RadMessageIcon.Info);
+                return;
+            }
             // confirmonedit is read from storage on every click, so the last saved value decides,
             // not the unsaved state of chkConfirmEdit. Button2 (No) is the default, so pressing
             // Enter cancels.
@@ -897,6 +901,10 @@ namespace Raltalin.Main {
         }
 
         private void BtnKontakttypRaderaClick(object pSender, EventArgs pE) {
+            if (listKontakttyper.SelectedIndex == -1) {
+                RadMessageBox.Show(this, "Välj en kontakttyp i listan.", "Kontakttyper - radera", MessageBoxButtons.OK, RadMessageIcon.Info);
+                return;
+            }
             if (Convert.ToBoolean(BusinessManager.GetSettings().GetByName("confirmonedit").Value)) {
                 DialogResult lResult = RadMessageBox.Show(this, "<html>Är du säker på att du vill radera kontakttyp<strong>" +
                                                         Environment.NewLine +
@@ -945,6 +953,10 @@ namespace Raltalin.Main {
         }
 
         private void BtnSectionHandelserRaderaClick(object pSender, EventArgs pE) {
+            if (listHandelser.SelectedIndex == -1) {
+                RadMessageBox.Show(this, "Välj en händelsetyp i listan.", "Händelsetyper - radera", MessageBoxButtons.OK, RadMessageIcon.Info);
+                return;
+            }
             if (Convert.ToBoolean(BusinessManager.GetSettings().GetByName("confirmonedit").Value)) {
                 DialogResult lResult = RadMessageBox.Show(this, "<html>Är du säker på att du vill radera <strong>händelsetyp" +
                                                         Environment.NewLine +

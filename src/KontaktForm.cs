@@ -124,9 +124,10 @@ namespace Raltalin.Main
                         "Kontakt - spara"
                         , MessageBoxButtons.YesNo, RadMessageIcon.Question
                         , MessageBoxDefaultButton.Button2);
-                // Declining closes the dialog without saving anything.
+                // Declining closes the dialog without saving anything, with the result Cancel.
                 if (result == DialogResult.No)
                 {
+                    this.DialogResult = DialogResult.Cancel;
                     Close();
                     return;
                 }
@@ -174,12 +175,15 @@ namespace Raltalin.Main
                 else
                 {
                     RadMessageBox.Show("Kunde inte spara kontaktuppgifter.", SettingsTool.GetApplicationNameAndVersion(), MessageBoxButtons.OK, RadMessageIcon.Error);
+                    this.DialogResult = DialogResult.None;
+                    return;
                 }
                 Close();
             }
             catch (Exception ex)
             {
                 RadMessageBox.Show("Kunde inte spara kontaktuppgifter" + Environment.NewLine + ex.Message, SettingsTool.GetApplicationNameAndVersion(), MessageBoxButtons.OK, RadMessageIcon.Error);
+                this.DialogResult = DialogResult.None;
             }
         }
 

@@ -13,16 +13,17 @@ namespace Raltalin.Main
 		private string mOldName;
 
 		/// <summary>
-		/// Rejects an empty name, or one that matches any existing type ignoring case. The type
-		/// being edited is in that list, so saving it under its current name, or with only a case
-		/// change, is rejected too. On rejection the box is cleared and refocused.
+		/// Rejects an empty name, or one that another existing type has, ignoring case. The type
+		/// being edited is left out, so it can be saved under its current name or with only a case
+		/// change. On rejection the box is cleared and refocused.
 		/// </summary>
 		private bool ValidateName()
 		{
 			if (txtName.Text.Length > 0)
 			{
 				var contactTypes = BusinessManager.GetKontaktBusiness().GetAllContactTypes();
-                if (contactTypes.Any(pKontaktTypDto => pKontaktTypDto.Namn.ToLower() == txtName.Text.ToLower()))
+                if (contactTypes.Any(pKontaktTypDto => pKontaktTypDto.Id != mKontakttypId &&
+                                                       pKontaktTypDto.Namn.ToLower() == txtName.Text.ToLower()))
 				{
 					Telerik.WinControls.RadMessageBox.Show("<html>Du har redan en kontakttyp med benämningen<strong>" +
 												Environment.NewLine + txtName.Text + "</strong>" +

@@ -286,9 +286,10 @@ namespace Raltalin.Main
                                 "Kunde inte spara konto.",
                                 SettingsTool.GetApplicationNameAndVersion(), MessageBoxButtons.OK,
                                 RadMessageIcon.Error);
+                        this.DialogResult = DialogResult.None;
+                        return;
                     }
-                    // Closes after an add attempt whether or not it succeeded. An edit stays open
-                    // when the update fails.
+                    // Closes after a successful add. A failed add or update keeps the dialog open.
                     Close();
                 }
                 else
@@ -372,6 +373,7 @@ namespace Raltalin.Main
                         RadMessageBox.Show(
                             "Kunde inte spara konto.",
                             SettingsTool.GetApplicationNameAndVersion(), MessageBoxButtons.OK, RadMessageIcon.Error);
+                        this.DialogResult = DialogResult.None;
                     }
                 }
             }
@@ -379,6 +381,7 @@ namespace Raltalin.Main
             {
                 RadMessageBox.Show("Kunde inte spara konto." + Environment.NewLine + Environment.NewLine + ex.Message,
                     SettingsTool.GetApplicationNameAndVersion(), MessageBoxButtons.OK, RadMessageIcon.Error);
+                this.DialogResult = DialogResult.None;
             }
         }
         #endregion

@@ -552,6 +552,7 @@ namespace Raltalin.Main
                 // post has been edited, refresh grid and rows
                 BindData();
             }
+            form.Dispose();
         }
 
         /// <summary>
@@ -568,6 +569,7 @@ namespace Raltalin.Main
                 // data has been updated, refresh binding source
                 BindData();
             }
+            form.Dispose();
         }
 
         private bool CheckIfPostNameIsInUse(string pName, TransaktionTyp pTransaktionTyp)

@@ -115,6 +115,7 @@ namespace Raltalin.Main
                                     MessageBoxButtons.OK, RadMessageIcon.Info);
                 BindEventTypes();
             }
+            eventTypeForm.Dispose();
         }
 
         private void BilagaFormLoad(object pSender, EventArgs pE)
@@ -170,6 +171,7 @@ namespace Raltalin.Main
                                                 "Körjournal - spara", MessageBoxButtons.YesNo, RadMessageIcon.Exclamation, MessageBoxDefaultButton.Button2);
                 if (dialogResult == DialogResult.No)
                 {
+                    DialogResult = DialogResult.Cancel;
                     Close();
                     return;
                 }
@@ -219,8 +221,10 @@ namespace Raltalin.Main
                     {
                         RadMessageBox.Show("Kunde inte spara" + Environment.NewLine + Environment.NewLine + "Körjournal post", SettingsTool.GetApplicationNameAndVersion(),
                             MessageBoxButtons.OK, RadMessageIcon.Error);
+                        DialogResult = DialogResult.None;
+                        return;
                     }
-                    // The dialog closes after an add whether or not it succeeded.
+                    // The dialog closes after a successful add; a failed one keeps it open.
                     Close();
                 }
                 else
@@ -236,6 +240,7 @@ namespace Raltalin.Main
                     {
                         RadMessageBox.Show("Kunde inte uppdatera" + Environment.NewLine + Environment.NewLine + "Körjournal post", SettingsTool.GetApplicationNameAndVersion(),
                             MessageBoxButtons.OK, RadMessageIcon.Error);
+                        DialogResult = DialogResult.None;
                     }  
                 }
             }
@@ -243,6 +248,7 @@ namespace Raltalin.Main
             {
                 RadMessageBox.Show("Kunde inte spara" + Environment.NewLine + Environment.NewLine + "Körjournal post" + Environment.NewLine + Environment.NewLine + pEx.Message, SettingsTool.GetApplicationNameAndVersion(),
                     MessageBoxButtons.OK, RadMessageIcon.Error);
+                DialogResult = DialogResult.None;
             }
         }
 

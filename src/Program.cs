@@ -156,7 +156,7 @@ namespace Raltalin.Main
             RadMessageBox.Show(
                 @"<html>Ohanterat programfel" + Environment.NewLine + Environment.NewLine +
                 @"Om felet uppstår igen, tag en skärmbild på meddelandet och skicka till <a href='mailto://info@support.example'>info@support.example</a>" +
-                Environment.NewLine + Environment.NewLine + pE.Exception.Message +
+                Environment.NewLine + Environment.NewLine +
                 pE.Exception.Message + Environment.NewLine + pE.Exception.TargetSite + "</html>",
                 SettingsTool.GetApplicationNameAndVersion(),
                 MessageBoxButtons.OK,

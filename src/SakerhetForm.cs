@@ -211,6 +211,7 @@ namespace Raltalin.Main
                         // The restore itself runs in this modal form.
                         var backUpRestoreForm = new BackupRestoreForm(restoreOpenFileDialog.FileName, false);
                         backUpRestoreForm.ShowDialog();
+                        backUpRestoreForm.Dispose();
                     }
                 }
             }

@@ -314,6 +314,8 @@ namespace Raltalin.Main
                     {
                         RadMessageBox.Show("Kunde inte spara " + Text, SettingsTool.GetApplicationNameAndVersion(),
                             MessageBoxButtons.OK, RadMessageIcon.Error);
+                        DialogResult = DialogResult.None;
+                        return;
                     }
 
                     
@@ -387,6 +389,7 @@ namespace Raltalin.Main
                     {
                         RadMessageBox.Show("Kunde inte uppdatera " + Text, SettingsTool.GetApplicationNameAndVersion(),
                             MessageBoxButtons.OK, RadMessageIcon.Error);
+                        DialogResult = DialogResult.None;
                     }
                 }
             }
@@ -394,6 +397,7 @@ namespace Raltalin.Main
             {
                 RadMessageBox.Show("Kunde inte spara " + Text + Environment.NewLine + Environment.NewLine + ex.Message, SettingsTool.GetApplicationNameAndVersion(),
                     MessageBoxButtons.OK, RadMessageIcon.Error);
+                DialogResult = DialogResult.None;
             }
         }
 

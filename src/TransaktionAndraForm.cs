@@ -332,7 +332,11 @@ namespace Raltalin.Main
                                                 @"Transaktion - spara", MessageBoxButtons.YesNo, RadMessageIcon.Question,
                                                 MessageBoxDefaultButton.Button2);
                 }
-                if (result == DialogResult.No) return;
+                if (result == DialogResult.No)
+                {
+                    DialogResult = DialogResult.None;
+                    return;
+                }
             }
 
             try
@@ -373,9 +377,13 @@ namespace Raltalin.Main
                         DialogResult = DialogResult.OK;
                     }
                     else
+                    {
                         RadMessageBox.Show("Kunde inte spara" + Environment.NewLine + Environment.NewLine +
                                            "Transaktion", SettingsTool.GetApplicationNameAndVersion(),
                                            MessageBoxButtons.OK, RadMessageIcon.Error);
+                        DialogResult = DialogResult.None;
+                        return;
+                    }
                     Close();
                 }
                 else
@@ -388,9 +396,12 @@ namespace Raltalin.Main
                         Close();
                     }
                     else
+                    {
                         RadMessageBox.Show("Kunde inte uppdatera" + Environment.NewLine + Environment.NewLine +
                                            "Transaktion", SettingsTool.GetApplicationNameAndVersion(),
                                            MessageBoxButtons.OK, RadMessageIcon.Error);
+                        DialogResult = DialogResult.None;
+                    }
                 }
             }
             catch (Exception ex)
@@ -399,6 +410,7 @@ namespace Raltalin.Main
                                    Environment.NewLine + Environment.NewLine + ex.Message,
                                    SettingsTool.GetApplicationNameAndVersion(), MessageBoxButtons.OK,
                                    RadMessageIcon.Error);
+                DialogResult = DialogResult.None;
             }
         }
 

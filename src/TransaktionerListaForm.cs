@@ -176,6 +176,7 @@ namespace Raltalin.Main
             this.GridViewTransactions.TabIndex = 23;
             this.GridViewTransactions.Text = "radGridView1";
             this.GridViewTransactions.DoubleClick += new System.EventHandler(this.BtnEditClick);
+            this.GridViewTransactions.SelectionChanged += new System.EventHandler(this.GridViewTransactionsSelectionChanged);
             //
             // panel14
             //
@@ -397,6 +398,7 @@ namespace Raltalin.Main
 
                     UpdateButtons();
                 }
+                transfrerForm.Dispose();
             }
             // Other
             else
@@ -411,7 +413,13 @@ namespace Raltalin.Main
 
                     UpdateButtons();
                 }
+                transactionForm.Dispose();
             }
+        }
+
+        private void GridViewTransactionsSelectionChanged(object pSender, EventArgs pE)
+        {
+            UpdateButtons();
         }
 
         private void BtnCloseClick(object pSender, EventArgs pE)

@@ -92,9 +92,15 @@ namespace Raltalin.Tests
         {
             using (HuvudmanForm lForm = OpenSection("Dagbok"))
             {
-                // No event type yet: the entry form sends the user to make one first.
+                // No event type yet: the entry form sends the user to make one first. Saved without
+                // one, the entry is refused and the form stays open for Ny händelse.
                 var lScript = Run(lForm, "btnDagbokNy", new UiScript()
                     .Answer(DialogResult.OK)
+                    .On<HandelsetypForm>(f => f.Press("btnAbort"))
+                    .On<DagbokForm>(f => { f.Get<RadTextBox>("txtNote").Text = "Besök hos Karl"; f.Press("btnSave"); })
+                    .Answer(DialogResult.Yes)
+                    .Answer(DialogResult.OK)
+                    .On<DagbokForm>(f => f.Press("btnHandelseNy"))
                     .On<HandelsetypForm>(f => { f.Get<RadTextBox>("txtName").Text = "Besök"; f.Press("btnSave"); })
                     .Answer(DialogResult.OK)
                     .On<DagbokForm>(f =>
@@ -109,6 +115,7 @@ namespace Raltalin.Tests
                     })
                     .Answer(DialogResult.Yes));
                 Assert.StartsWith("Det finns inga händelsetyper.", lScript.Messages[0]);
+                Assert.StartsWith("Kunde inte spara", lScript.Messages[2]);
                 Assert.Equal(new[] { new[] { "2011-03-01", "Besök", "Besök hos Karl", "10:00" } },
                              Rows(lForm, "gridViewDagbok", "Datum", "Namn", "Information", "Tidatgang"));
 
@@ -242,18 +249,32 @@ namespace Raltalin.Tests
                 Assert.Equal(new[] { new[] { "2", "Hyra mars" } }, Rows(lForm, "gridViewBilagor", "BilagaNummer", "Namn"));
 
                 // Without automatic numbers the user types the number; the field takes digits only.
+                // A number the register already has is refused and the form stays open to change it.
                 BusinessManager.GetSettings().Update(new SettingDto { Name = "autoattachmentno", Value = "False" });
-                Run(lForm, "btnBilagorNy", new UiScript().On<BilagaForm>(f =>
+                lScript = Run(lForm, "btnBilagorNy", new UiScript().On<BilagaForm>(f =>
                 {
                     var lNr = f.Get<RadTextBox>("txtNr");
                     Assert.True(lNr.Enabled);
                     Assert.Equal("", lNr.Text);
                     Assert.False(TypeKey(lNr, 'a'));
-                    lNr.Text = "5";
+                    lNr.Text = "2";
                     f.Get<RadTextBox>("txtName").Text = "El april";
                     f.Press("btnSave");
-                }));
+                })
+                .Answer(DialogResult.OK)
+                .On<BilagaForm>(f => { f.Get<RadTextBox>("txtNr").Text = "5"; f.Press("btnSave"); }));
+                Assert.StartsWith("Kunde inte spara", lScript.Messages[0]);
                 Assert.Equal(new[] { new[] { "2", "Hyra mars" }, new[] { "5", "El april" } },
+                             Rows(lForm, "gridViewBilagor", "BilagaNummer", "Namn"));
+
+                // So is an edit to a taken number.
+                Select(lForm, "gridViewBilagor", 1);
+                lScript = Run(lForm, "btnBilagorAndra", new UiScript()
+                    .On<BilagaForm>(f => { f.Get<RadTextBox>("txtNr").Text = "2"; f.Press("btnSave"); })
+                    .Answer(DialogResult.OK)
+                    .On<BilagaForm>(f => { f.Get<RadTextBox>("txtNr").Text = "6"; f.Press("btnSave"); }));
+                Assert.StartsWith("Kunde inte spara", lScript.Messages[0]);
+                Assert.Equal(new[] { new[] { "2", "Hyra mars" }, new[] { "6", "El april" } },
                              Rows(lForm, "gridViewBilagor", "BilagaNummer", "Namn"));
             }
         }
@@ -265,8 +286,7 @@ namespace Raltalin.Tests
             {
                 var lScript = Run(lForm, "btnSectionKontakterNy", new UiScript()
                     .Answer(DialogResult.OK)
-                    .On<KontakttypForm>(f => { f.Get<RadTextBox>("txtName").Text = "Syster"; f.Press("btnSave"); })
-                    .Answer(DialogResult.OK)
+                    .On<KontakttypForm>(f => f.Press("btnAbort"))
                     .On<KontaktForm>(f =>
                     {
                         f.Get<RadTextBox>("txtContactFirstName").Text = "Eva";
@@ -274,8 +294,15 @@ namespace Raltalin.Tests
                         f.Get<RadTextBox>("txtContactPhoneDay").Text = "08-123456";
                         f.Press("btnSave");
                     })
+                    .Answer(DialogResult.Yes)
+                    .Answer(DialogResult.OK)
+                    .On<KontaktForm>(f => f.Press("btnNewContactType"))
+                    .On<KontakttypForm>(f => { f.Get<RadTextBox>("txtName").Text = "Syster"; f.Press("btnSave"); })
+                    .Answer(DialogResult.OK)
+                    .On<KontaktForm>(f => f.Press("btnSave"))
                     .Answer(DialogResult.Yes));
                 Assert.StartsWith("Det finns inga kontakttyper.", lScript.Messages[0]);
+                Assert.StartsWith("Kunde inte spara kontaktuppgifter", lScript.Messages[2]);
                 Assert.Equal(new[] { new[] { "Eva", "Svensson", "Syster", "08-123456" } },
                              Rows(lForm, "gridViewKontakter", "Fornamn", "Efternamn", "RelationTyp", "TelefonDag"));
 
@@ -344,7 +371,8 @@ namespace Raltalin.Tests
                         f.Press("btnSave");
                     })
                     .Answer(DialogResult.Yes)
-                    .Answer(DialogResult.OK));
+                    .Answer(DialogResult.OK)
+                    .On<KorjournalForm>(f => f.Press("btnAbort")));
                 Assert.StartsWith("Du måste ange resa från och resa till", lScript.Messages[0]);
                 Assert.StartsWith("Kunde inte spara" + Environment.NewLine + Environment.NewLine + "Körjournal post", lScript.Messages[2]);
 
@@ -376,6 +404,24 @@ namespace Raltalin.Tests
             Assert.Empty(BusinessManager.GetKorjournalBusiness().GetAll(mHuvudmanId, new DateTime(cAr, 1, 1), new DateTime(cAr, 12, 31),
                                                                         Raltalin.Enums.DataEnums.Sorteringsordning.StigandeDatum));
             Assert.Empty(BusinessManager.GetBilagaBusiness().GetAll(mHuvudmanId, cAr));
+            Assert.Empty(BusinessManager.GetKontaktBusiness().GetAll(mHuvudmanId));
+        }
+
+        [Fact]
+        public void NoToTheSaveQuestionClosesTheContactFormAsCancelled()
+        {
+            BusinessManager.GetKontaktBusiness().AddContactType(new KontaktTypDto { Namn = "Syster" });
+            using (var lForm = new KontaktForm(mHuvudmanId, 0))
+            using (var lScript = new UiScript().On<KontaktForm>(f =>
+            {
+                f.Get<RadTextBox>("txtContactFirstName").Text = "Eva";
+                f.Press("btnSave");
+            }).Answer(DialogResult.No).Start())
+            {
+                Assert.Equal(DialogResult.Cancel, lForm.ShowDialog());
+                lScript.Verify();
+            }
+
             Assert.Empty(BusinessManager.GetKontaktBusiness().GetAll(mHuvudmanId));
         }
     }

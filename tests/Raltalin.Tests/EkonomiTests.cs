@@ -367,6 +367,13 @@ namespace Raltalin.Tests
                 f.Press("btnAbort");
             }));
             Assert.Empty(lMessages);
+
+            // An amount that is no number, and a No to the question, keep the form open.
+            lMessages = Press("btnSectionIncomeNew", Save<TransaktionAndraForm>("dropDownIncomes", "Pension", "dropDownAccounts", "Kontant", "txtAmount", "1,2,3")
+                .Answer(DialogResult.Yes).Answer(DialogResult.OK)
+                .On<TransaktionAndraForm>(f => { Fill(f, "txtAmount", "12"); f.Press("btnSave"); }).Answer(DialogResult.No)
+                .On<TransaktionAndraForm>(f => f.Press("btnAbort")));
+            Assert.StartsWith("Kunde inte spara", lMessages[1]);
             Section("Bankkonton/kontanter");
             Press("btnMonetaryNew", new UiScript().On<KontonAndraForm>(f =>
             {
@@ -375,6 +382,13 @@ namespace Raltalin.Tests
                 Assert.Equal("Du måste ange ett namn", f.Get<ErrorProvider>("errorProvider1").GetError(f.Get<RadTextBox>("txtName")));
                 f.Press("btnAbort");
             }));
+            lMessages = Press("btnMonetaryNew", Save<KontonAndraForm>("txtName", "Sparkonto", "chkIngBelopp", "", "txtIngBelopp", "1,2,3")
+                .Answer(DialogResult.OK).On<KontonAndraForm>(f => f.Press("btnAbort")));
+            Assert.StartsWith("Kunde inte spara konto.", lMessages.Single());
+            Section("Fastigheter/värdepapper");
+            lMessages = Press("btnAssetNew", Save<TillgangarAndraForm>("txtName", "Bil", "chkIngBelopp", "", "txtIngBelopp", "1,2,3")
+                .Answer(DialogResult.OK).On<TillgangarAndraForm>(f => f.Press("btnAbort")));
+            Assert.StartsWith("Kunde inte spara", lMessages.Single());
             Section("Överföringar");
             lMessages = Press("btnSectionTransferNewTransfer", new UiScript()
                 .On<OverforingForm>(f => Fill(f, "dropDownAccountFrom", "Kontant", "dropDownAccountTo", "Kontant"))

@@ -215,8 +215,15 @@ namespace Raltalin.Tests
                 var lList = Child<HuvudmanListaForm>(lApp);
                 Assert.Same(lList, lApp.ActiveMdiChild);
 
-                Select(lList, "Karl");
+                // With no row marked, Öppna markerad and Ta bort markerad do nothing.
                 var lGrid = lList.Get<RadGridView>("gridViewBeneficiaries");
+                lGrid.ClearSelection();
+                lList.Get<RadTreeView>("radTreeView1").ClickNode("Öppna markerad");
+                lList.Get<RadTreeView>("radTreeView1").ClickNode("Ta bort markerad");
+                Assert.Same(lList, lApp.ActiveMdiChild);
+                Assert.Single(BusinessManager.GetHuvudmanBusiness().GetAll());
+
+                Select(lList, "Karl");
                 typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lGrid, new object[] { EventArgs.Empty });
                 Ui.DoEvents();
                 Assert.Equal("Karl Svensson " + Period(2011), Child<HuvudmanForm>(lApp).Text);
@@ -300,6 +307,11 @@ namespace Raltalin.Tests
                 Assert.Equal("Redovisningsperioden 2011 borttagen.", lMessages[1]);
                 Assert.Equal(new[] { 2012 }, BusinessManager.GetYears(lId).GetAll().Select(a => a.Ar));
                 Assert.Equal("Karl Svensson " + Period(2012), lForm.Text);
+
+                // Deleting the period that took over goes on to the latest one left.
+                BusinessManager.GetYears(lId).Add(new ArDto { Ar = 2010, PeriodStartDatum = new DateTime(2010, 1, 1), PeriodSlutDatum = new DateTime(2010, 12, 31) });
+                Run(new UiScript().Answer(DialogResult.Yes).Answer(DialogResult.OK), () => lForm.Press("btnSectionYearDelete"));
+                Assert.Equal("Karl Svensson " + Period(2010), lForm.Text);
             }
         }
 

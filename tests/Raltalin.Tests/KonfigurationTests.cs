@@ -148,6 +148,8 @@ namespace Raltalin.Tests
                 Select(lList, "Plan B");
                 Press(lForm, "btnSchemeDelete", new UiScript().Answer(DialogResult.Yes));
                 Assert.Equal(new[] { "Standard 2011", "Tom plan" }, Texts(lList));
+                lList.SelectedIndex = -1;
+                Assert.Equal("Välj en kontoplan i listan.", Press(lForm, "btnSchemeDelete", new UiScript().Answer(DialogResult.OK)).Single());
             }
         }
 
@@ -339,6 +341,7 @@ namespace Raltalin.Tests
             using (KonfigureraForm lForm = Open("Relationer"))
             {
                 var lList = lForm.Get<RadListControl>("listKontakttyper");
+                Assert.Equal("Välj en kontakttyp i listan.", Press(lForm, "btnKontakttypRadera", new UiScript().Answer(DialogResult.OK)).Single());
                 Press(lForm, "btnKontakttypNy", new UiScript().On<KontakttypForm>(SaveName("Granne")));
                 List<string> lTaken = Press(lForm, "btnKontakttypNy", new UiScript().On<KontakttypForm>(SaveName("granne"))
                     .Answer(DialogResult.OK).On<KontakttypForm>(f => f.Press("btnAbort")));
@@ -346,7 +349,11 @@ namespace Raltalin.Tests
                 Assert.Equal(new[] { "Granne" }, Texts(lList));
                 int lKontaktId = BusinessManager.GetKontaktBusiness().Add(new KontaktDto { HuvudmanId = 1, Fornamn = "Eva", Efternamn = "Ek", RelationTyp = "Granne" });
 
+                // The type keeps its own name when only the case changes.
                 Select(lList, "Granne");
+                Press(lForm, "btnKontakttypEdit", new UiScript().On<KontakttypForm>(SaveName("granne")));
+                Assert.Equal(new[] { "granne" }, Texts(lList));
+                Select(lList, "granne");
                 Press(lForm, "btnKontakttypEdit", new UiScript().On<KontakttypForm>(SaveName("Grannar")));
                 Assert.Equal(new[] { "Grannar" }, Texts(lList));
                 Assert.Equal("Grannar", BusinessManager.GetKontaktBusiness().GetById(lKontaktId).RelationTyp);
@@ -369,6 +376,7 @@ namespace Raltalin.Tests
             using (KonfigureraForm lForm = Open("Händelser"))
             {
                 var lList = lForm.Get<RadListControl>("listHandelser");
+                Assert.Equal("Välj en händelsetyp i listan.", Press(lForm, "btnSectionHandelserRadera", new UiScript().Answer(DialogResult.OK)).Single());
                 Press(lForm, "btnSectionHandelserNy", new UiScript().On<HandelsetypForm>(SaveName("Möte")));
                 int lDagbokId = BusinessManager.GetDagbokBusiness().Add(new DagbokDto { HuvudmanId = lHuvudmanId, Datum = new DateTime(cAr, 5, 2), Namn = "Möte", Information = "Banken" });
 
