@@ -1774,7 +1774,7 @@ namespace Raltalin.Main
         {
             // Setting Handled to true stops the character from reaching the box. The result of the
             // check decides which keys are dropped.
-            pE.Handled = ValidationUtility.IsValidCurrencyFormat(pE.KeyChar);
+            pE.Handled = ValidationUtility.IsInvalidCurrencyKey(pE.KeyChar);
         }
 
         /// <summary>
@@ -1785,7 +1785,7 @@ namespace Raltalin.Main
         private void txtTelHm_KeyPress(object pSender, KeyPressEventArgs pE)
         {
             // As with the amount box, a character is dropped whenever the check returns true.
-            pE.Handled = ValidationUtility.IsValidPhoneNumberFormat(pE.KeyChar);
+            pE.Handled = ValidationUtility.IsInvalidPhoneNumberKey(pE.KeyChar);
         }
 
         /// <summary>
@@ -1795,7 +1795,7 @@ namespace Raltalin.Main
         /// <param name="pE"></param>
         private void txtTelAnhorig_KeyPress(object pSender, KeyPressEventArgs pE)
         {
-            pE.Handled = ValidationUtility.IsValidPhoneNumberFormat(pE.KeyChar);
+            pE.Handled = ValidationUtility.IsInvalidPhoneNumberKey(pE.KeyChar);
         }
 
         /// <summary>
@@ -1805,7 +1805,7 @@ namespace Raltalin.Main
         /// <param name="pE"></param>
         private void txtTeleAnnan_KeyPress(object pSender, KeyPressEventArgs pE)
         {
-            pE.Handled = ValidationUtility.IsValidPhoneNumberFormat(pE.KeyChar);
+            pE.Handled = ValidationUtility.IsInvalidPhoneNumberKey(pE.KeyChar);
         }
 
         /// <summary>

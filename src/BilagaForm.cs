@@ -145,7 +145,7 @@ namespace Raltalin.Main {
 
         private void BtnAbortClick(object pSender, EventArgs pE) { Close(); }
 
-        private void TxtNrKeyPress(object pSender, KeyPressEventArgs pE) { pE.Handled = ValidationUtility.IsNumeric(pE.KeyChar); }
+        private void TxtNrKeyPress(object pSender, KeyPressEventArgs pE) { pE.Handled = ValidationUtility.IsNonNumericKey(pE.KeyChar); }
 
         #region Windows Form Designer generated code
 

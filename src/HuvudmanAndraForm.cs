@@ -333,7 +333,7 @@ namespace Raltalin.Main
         {
             // Handled = true discards the key, so the character is rejected whenever the utility
             // returns true.
-            pE.Handled = ValidationUtility.IsValidSsnFormat(pE.KeyChar);
+            pE.Handled = ValidationUtility.IsInvalidSsnKey(pE.KeyChar);
         }
 
         /// <summary>
@@ -344,7 +344,7 @@ namespace Raltalin.Main
         private void txtContactPostalcode_KeyPress(object pSender, KeyPressEventArgs pE)
         {
             // Both postal code boxes, the main one and the Vistelse one, use this handler.
-            pE.Handled = ValidationUtility.IsNumeric(pE.KeyChar);
+            pE.Handled = ValidationUtility.IsNonNumericKey(pE.KeyChar);
         }
 
         /// <summary>
@@ -354,7 +354,7 @@ namespace Raltalin.Main
         /// <param name="pE"></param>
         private void txtContactPhoneDay_KeyPress(object pSender, KeyPressEventArgs pE)
         {
-            pE.Handled = ValidationUtility.IsValidPhoneNumberFormat(pE.KeyChar);
+            pE.Handled = ValidationUtility.IsInvalidPhoneNumberKey(pE.KeyChar);
         }
 
         /// <summary>
@@ -364,7 +364,7 @@ namespace Raltalin.Main
         /// <param name="pE"></param>
         private void txtContactPhoneEvening_KeyPress(object pSender, KeyPressEventArgs pE)
         {
-            pE.Handled = ValidationUtility.IsValidPhoneNumberFormat(pE.KeyChar);
+            pE.Handled = ValidationUtility.IsInvalidPhoneNumberKey(pE.KeyChar);
         }
 
         /// <summary>
@@ -374,7 +374,7 @@ namespace Raltalin.Main
         /// <param name="pE"></param>
         private void TxtContactPhoneMobileKeyPress(object pSender, KeyPressEventArgs pE)
         {
-            pE.Handled = ValidationUtility.IsValidPhoneNumberFormat(pE.KeyChar);
+            pE.Handled = ValidationUtility.IsInvalidPhoneNumberKey(pE.KeyChar);
         }
 
         #endregion

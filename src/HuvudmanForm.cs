@@ -1045,27 +1045,27 @@ namespace Raltalin.Main
         {
             // Setting Handled to true drops the keystroke. A character is therefore kept only when
             // the check returns false.
-            pE.Handled = ValidationUtility.IsNumeric(pE.KeyChar);
+            pE.Handled = ValidationUtility.IsNonNumericKey(pE.KeyChar);
         }
 
         private void TxtContactPersonnrKeyPress(object pSender, KeyPressEventArgs pE)
         {
-            pE.Handled = ValidationUtility.IsValidSsnFormat(pE.KeyChar);
+            pE.Handled = ValidationUtility.IsInvalidSsnKey(pE.KeyChar);
         }
 
         private void TxtContactPhoneDayKeyPress(object pSender, KeyPressEventArgs pE)
         {
-            pE.Handled = ValidationUtility.IsValidPhoneNumberFormat(pE.KeyChar);
+            pE.Handled = ValidationUtility.IsInvalidPhoneNumberKey(pE.KeyChar);
         }
 
         private void TxtContactPhoneEveningKeyPress(object pSender, KeyPressEventArgs pE)
         {
-            pE.Handled = ValidationUtility.IsValidPhoneNumberFormat(pE.KeyChar);
+            pE.Handled = ValidationUtility.IsInvalidPhoneNumberKey(pE.KeyChar);
         }
 
         private void TxtContactPhoneMobileKeyPress(object pSender, KeyPressEventArgs pE)
         {
-            pE.Handled = ValidationUtility.IsValidPhoneNumberFormat(pE.KeyChar);
+            pE.Handled = ValidationUtility.IsInvalidPhoneNumberKey(pE.KeyChar);
         }
 
         private void BtnContactEditClick(object pSender, EventArgs pE)

@@ -359,8 +359,8 @@ namespace Raltalin.Main {
 
         private void TxtDriveAmountKeyPress(object pSender, KeyPressEventArgs pE) {
             // Setting Handled to true keeps the character out of the text box. The keys that get
-            // through are exactly those for which ValidationUtility.IsNumeric returns false.
-            pE.Handled = ValidationUtility.IsNumeric(pE.KeyChar);
+            // through are exactly those for which ValidationUtility.IsNonNumericKey returns false.
+            pE.Handled = ValidationUtility.IsNonNumericKey(pE.KeyChar);
         }
 
         private void ListAccountSchemesDoubleClick(object pSender, EventArgs pE) {

@@ -398,7 +398,7 @@ namespace Raltalin.Main
         {
             // Setting Handled to true discards the key, so a true result from the helper means the
             // character is rejected.
-            pE.Handled = ValidationUtility.IsNumeric(pE.KeyChar);
+            pE.Handled = ValidationUtility.IsNonNumericKey(pE.KeyChar);
         }
         #endregion
 
@@ -406,7 +406,7 @@ namespace Raltalin.Main
         private void TxtIngBeloppKeyPress(object pSender, KeyPressEventArgs pE)
         {
             // Same rule as the attachment box: a true result blocks the character.
-            pE.Handled = ValidationUtility.IsValidCurrencyFormat(pE.KeyChar);
+            pE.Handled = ValidationUtility.IsInvalidCurrencyKey(pE.KeyChar);
         }
         #endregion
 

@@ -265,7 +265,7 @@ namespace Raltalin.Main
 
         private void TxtKmKeyPress(object pSender, KeyPressEventArgs pE)
         {
-            pE.Handled = ValidationUtility.IsNumeric(pE.KeyChar);
+            pE.Handled = ValidationUtility.IsNonNumericKey(pE.KeyChar);
         }
     }
 }

@@ -309,12 +309,12 @@ namespace Raltalin.Main
         {
             // Setting Handled to true discards the keystroke, so the check's result decides which
             // characters are dropped.
-            pE.Handled = ValidationUtility.IsNumeric(pE.KeyChar);
+            pE.Handled = ValidationUtility.IsNonNumericKey(pE.KeyChar);
         }
 
         private void TxtAmountKeyPress(object pSender, KeyPressEventArgs pE)
         {
-            pE.Handled = ValidationUtility.IsValidCurrencyFormat(pE.KeyChar);
+            pE.Handled = ValidationUtility.IsInvalidCurrencyKey(pE.KeyChar);
         }
     }
 }

@@ -226,27 +226,27 @@ namespace Raltalin.Main
         private void txtContactPersonnr_KeyPress(object pSender, KeyPressEventArgs pE)
         {
             // Setting Handled to true swallows the key so it is not inserted.
-            pE.Handled = ValidationUtility.IsValidSsnFormat(pE.KeyChar);
+            pE.Handled = ValidationUtility.IsInvalidSsnKey(pE.KeyChar);
         }
 
         private void txtContactPostalcode_KeyPress(object pSender, KeyPressEventArgs pE)
         {
-            pE.Handled = ValidationUtility.IsNumeric(pE.KeyChar);
+            pE.Handled = ValidationUtility.IsNonNumericKey(pE.KeyChar);
         }
 
         private void txtContactPhoneDay_KeyPress(object pSender, KeyPressEventArgs pE)
         {
-            pE.Handled = ValidationUtility.IsValidPhoneNumberFormat(pE.KeyChar);
+            pE.Handled = ValidationUtility.IsInvalidPhoneNumberKey(pE.KeyChar);
         }
 
         private void txtContactPhoneEvening_KeyPress(object pSender, KeyPressEventArgs pE)
         {
-            pE.Handled = ValidationUtility.IsValidPhoneNumberFormat(pE.KeyChar);
+            pE.Handled = ValidationUtility.IsInvalidPhoneNumberKey(pE.KeyChar);
         }
 
         private void txtContactPhoneMobile_KeyPress(object pSender, KeyPressEventArgs pE)
         {
-            pE.Handled = ValidationUtility.IsValidPhoneNumberFormat(pE.KeyChar);
+            pE.Handled = ValidationUtility.IsInvalidPhoneNumberKey(pE.KeyChar);
         }
     }
 }

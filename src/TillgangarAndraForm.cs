@@ -408,21 +408,21 @@ namespace Raltalin.Main
 
         private void txtAttachment_KeyPress(object pSender, KeyPressEventArgs pE)
         {
-            // Setting Handled to true swallows the key, so characters for which IsNumeric returns
+            // Setting Handled to true swallows the key, so characters for which IsNonNumericKey returns
             // true are not entered.
-            pE.Handled = ValidationUtility.IsNumeric(pE.KeyChar);
+            pE.Handled = ValidationUtility.IsNonNumericKey(pE.KeyChar);
         }
 
         private void txtIngBelopp_KeyPress(object pSender, KeyPressEventArgs pE)
         {
             // Setting Handled to true swallows the key, so characters for which
-            // IsValidCurrencyFormat returns true are not entered.
-            pE.Handled = ValidationUtility.IsValidCurrencyFormat(pE.KeyChar);
+            // IsInvalidCurrencyKey returns true are not entered.
+            pE.Handled = ValidationUtility.IsInvalidCurrencyKey(pE.KeyChar);
         }
 
         private void TxtUtgBeloppKeyPress(object pSender, KeyPressEventArgs pE)
         {
-            pE.Handled = ValidationUtility.IsValidCurrencyFormat(pE.KeyChar);
+            pE.Handled = ValidationUtility.IsInvalidCurrencyKey(pE.KeyChar);
         }
 
         private void ChkUtgBeloppToggleStateChanged(object pSender, StateChangedEventArgs pArgs)

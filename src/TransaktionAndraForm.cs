@@ -423,8 +423,8 @@ namespace Raltalin.Main
         private void TxtAttachmentKeyPress(object pSender, KeyPressEventArgs pE)
         {
             // Setting Handled to true discards the key, so a character reaches the box only when
-            // IsNumeric returns false.
-            pE.Handled = ValidationUtility.IsNumeric(pE.KeyChar);
+            // IsNonNumericKey returns false.
+            pE.Handled = ValidationUtility.IsNonNumericKey(pE.KeyChar);
         }
 
         /// <summary>
@@ -436,8 +436,8 @@ namespace Raltalin.Main
         private void TxtAmountKeyPress(object pSender, KeyPressEventArgs pE)
         {
             // Setting Handled to true discards the key, so a character reaches the box only when
-            // IsValidCurrencyFormat returns false.
-            pE.Handled = ValidationUtility.IsValidCurrencyFormat(pE.KeyChar);
+            // IsInvalidCurrencyKey returns false.
+            pE.Handled = ValidationUtility.IsInvalidCurrencyKey(pE.KeyChar);
         }
 
         /// <summary>

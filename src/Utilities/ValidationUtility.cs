@@ -12,7 +12,7 @@ namespace Raltalin.Utilities
         /// <summary>
         /// True när tangenten inte är en siffra eller styrtecken (t.ex. backsteg).
         /// </summary>
-        public static bool IsNumeric(char pKey)
+        public static bool IsNonNumericKey(char pKey)
         {
             return !(char.IsDigit(pKey) || char.IsControl(pKey));
         }
@@ -20,7 +20,7 @@ namespace Raltalin.Utilities
         /// <summary>
         /// True när tangenten inte hör till ett belopp: siffror, styrtecken, decimaltecken och minus.
         /// </summary>
-        public static bool IsValidCurrencyFormat(char pKey)
+        public static bool IsInvalidCurrencyKey(char pKey)
         {
             return !(char.IsDigit(pKey) || char.IsControl(pKey) || pKey == ',' || pKey == '.' || pKey == '-');
         }
@@ -28,7 +28,7 @@ namespace Raltalin.Utilities
         /// <summary>
         /// True när tangenten inte hör till ett personnummer: siffror, styrtecken och bindestreck.
         /// </summary>
-        public static bool IsValidSsnFormat(char pKey)
+        public static bool IsInvalidSsnKey(char pKey)
         {
             return !(char.IsDigit(pKey) || char.IsControl(pKey) || pKey == '-');
         }
@@ -36,7 +36,7 @@ namespace Raltalin.Utilities
         /// <summary>
         /// True när tangenten inte hör till ett telefonnummer: siffror, styrtecken, mellanslag och + - ( ).
         /// </summary>
-        public static bool IsValidPhoneNumberFormat(char pKey)
+        public static bool IsInvalidPhoneNumberKey(char pKey)
         {
             return !(char.IsDigit(pKey) || char.IsControl(pKey) || pKey == ' ' || pKey == '-' || pKey == '+' ||
                      pKey == '(' || pKey == ')');
