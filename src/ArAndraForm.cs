@@ -30,8 +30,8 @@ namespace Raltalin.Main
 			foreach (var lPicker in new[] { dateTimeStart, dateTimeEnd })
 			{
 				// Gränserna vidgas först så att de nya värdena alltid går att sätta.
-				lPicker.MinDate = new DateTime(1753, 1, 1);
-				lPicker.MaxDate = new DateTime(9998, 12, 31);
+				lPicker.MinDate = DateTimePicker.MinimumDateTime;
+				lPicker.MaxDate = DateTimePicker.MaximumDateTime;
 				lPicker.Value = lPicker == dateTimeStart ? new DateTime(pAr, 1, 1) : new DateTime(pAr, 12, 31);
 				lPicker.MinDate = new DateTime(pAr, 1, 1);
 				lPicker.MaxDate = new DateTime(pAr, 12, 31);

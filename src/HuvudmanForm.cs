@@ -2067,9 +2067,9 @@ namespace Raltalin.Main
                 return;
             }
 
-            // Only vouchers whose TransaktionTyp is 2 open in the transfer form. A double click on
+            // Only transfer vouchers open in the transfer form. A double click on
             // any other type does nothing.
-            if (verifikationDto.TransaktionTyp == 2)
+            if (verifikationDto.TransaktionTyp == (int) DataEnums.TransaktionTyp.Overforing)
             {
                 var overforingForm = new OverforingForm(mHuvudmanId, mAr, verId);
                 if (overforingForm.ShowDialog(this) == DialogResult.OK)

@@ -42,8 +42,8 @@ namespace Raltalin.Main
             InitializeComponent();
             mTransaktionId = pTransaktionId;
             mKontoplanId = pKontoplanId;
-            // Stored as an int, so the switches match raw values: 0 income, 1 expense, -1 the
-            // plan's own name.
+            // Stored as an int, so the switches match the values cast from TransaktionTyp: income,
+            // expense, or ofullstandig for the plan's own name.
             mEntryType = (int) pTransaktionsTyp;
         }
 
@@ -54,7 +54,7 @@ namespace Raltalin.Main
             switch (mEntryType)
             {
                 //Inkomst
-                case 0:
+                case (int)DataEnums.TransaktionTyp.Inkomst:
                     mInkomstDto = mTransaktionId != 0 ? BusinessManager.GetAccountScheme().GetIncomeById(mTransaktionId) : new InkomstDto { KontoplanId = mKontoplanId };
                     txtName.Text = mInkomstDto.Namn;
                     txtNote.Text = mInkomstDto.Notering;
@@ -65,7 +65,7 @@ namespace Raltalin.Main
                     break;
 
                 // Utgift
-                case 1:
+                case (int)DataEnums.TransaktionTyp.Utgift:
                     mUtgiftDto = mTransaktionId != 0 ? BusinessManager.GetAccountScheme().GetExpenseById(mTransaktionId) : new UtgiftDto { KontoplanId = mKontoplanId };
                     txtName.Text = mUtgiftDto.Namn;
                     txtNote.Text = mUtgiftDto.Notering;
@@ -74,7 +74,7 @@ namespace Raltalin.Main
                     break;
 
                 // Kontoplan
-                case -1:
+                case (int)DataEnums.TransaktionTyp.ofullstandig:
                     // A zero plan id gives a new DTO with Id 0, which makes UpdateScheme add
                     // instead of update.
                     mKontoplanDto = mKontoplanId != 0 ? BusinessManager.GetAccountScheme().GetById(mKontoplanId) : new KontoplanDto { Id = mKontoplanId };
@@ -249,7 +249,7 @@ namespace Raltalin.Main
         #region Event handlers
 
         /// <summary>
-        /// Dispatches on the same raw values as LoadData. Any other value leaves the dialog open
+        /// Dispatches on the same values as LoadData. Any other value leaves the dialog open
         /// with nothing saved.
         /// </summary>
         void BtnSaveClick(object pSender, EventArgs pE)
@@ -257,17 +257,17 @@ namespace Raltalin.Main
             switch (mEntryType)
             {
                 //Inkomst
-                case 0:
+                case (int)DataEnums.TransaktionTyp.Inkomst:
                     UpdateIncome();
                     break;
 
                 // Utgift
-                case 1:
+                case (int)DataEnums.TransaktionTyp.Utgift:
                     UpdateExpense();
                     break;
 
                 // Kontoplan
-                case -1:
+                case (int)DataEnums.TransaktionTyp.ofullstandig:
                     UpdateScheme();
                     break;
             }

@@ -216,7 +216,7 @@ namespace Raltalin.Main
                 mOverforingVerifikationDto.Name = "Överföring";
                 // The same TransaktionTyp is written to the header and to both legs below; keep
                 // all three in step.
-                mOverforingVerifikationDto.TransaktionTyp = 2;
+                mOverforingVerifikationDto.TransaktionTyp = (int)DataEnums.TransaktionTyp.Overforing;
 
                 // The from-leg is always stored negative and the to-leg always positive, whatever
                 // sign is typed; entering 250 or -250 gives -x on the from-account and +x on the
@@ -225,8 +225,8 @@ namespace Raltalin.Main
                 mOverforingVerifikationDto.ToAccount.Belopp = Math.Abs(FormatUtility.FormatAmountToDbValue(txtAmount.Text));
                 mOverforingVerifikationDto.ToAccount.TransaktionDatum = mOverforingVerifikationDto.TransaktionDatum;
                 mOverforingVerifikationDto.FromAccount.TransaktionDatum = mOverforingVerifikationDto.TransaktionDatum;
-                mOverforingVerifikationDto.ToAccount.TransaktionTyp = 2;
-                mOverforingVerifikationDto.FromAccount.TransaktionTyp = 2;
+                mOverforingVerifikationDto.ToAccount.TransaktionTyp = (int)DataEnums.TransaktionTyp.Overforing;
+                mOverforingVerifikationDto.FromAccount.TransaktionTyp = (int)DataEnums.TransaktionTyp.Overforing;
                 mOverforingVerifikationDto.ToAccount.Arsdag = mOverforingVerifikationDto.DagIAr;
                 mOverforingVerifikationDto.FromAccount.Arsdag = mOverforingVerifikationDto.DagIAr;
                 mOverforingVerifikationDto.ToAccount.HuvudmanId = mHuvudmanId;
