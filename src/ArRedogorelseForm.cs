@@ -87,7 +87,7 @@ namespace Raltalin.Main
             this.radGroupBox7 = new Telerik.WinControls.UI.RadGroupBox();
             this.radioJ2 = new Telerik.WinControls.UI.RadRadioButton();
             this.radioJ1 = new Telerik.WinControls.UI.RadRadioButton();
-            this.radioLlsNej = new Telerik.WinControls.UI.RadGroupBox();
+            this.radGroupBoxLls = new Telerik.WinControls.UI.RadGroupBox();
             this.radioL2 = new Telerik.WinControls.UI.RadRadioButton();
             this.radioL1 = new Telerik.WinControls.UI.RadRadioButton();
             this.radGroupBox9 = new Telerik.WinControls.UI.RadGroupBox();
@@ -170,8 +170,8 @@ namespace Raltalin.Main
             this.radGroupBox7.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.radioJ2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radioJ1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radioLlsNej)).BeginInit();
-            this.radioLlsNej.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.radGroupBoxLls)).BeginInit();
+            this.radGroupBoxLls.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.radioL2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radioL1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radGroupBox9)).BeginInit();
@@ -643,7 +643,7 @@ namespace Raltalin.Main
             this.panelSection2.Controls.Add(this.radGroupBox18);
             this.panelSection2.Controls.Add(this.btnSection2Previous);
             this.panelSection2.Controls.Add(this.radGroupBox7);
-            this.panelSection2.Controls.Add(this.radioLlsNej);
+            this.panelSection2.Controls.Add(this.radGroupBoxLls);
             this.panelSection2.Controls.Add(this.radGroupBox9);
             this.panelSection2.Controls.Add(this.radGroupBox10);
             this.panelSection2.Controls.Add(this.radGroupBox11);
@@ -783,25 +783,25 @@ namespace Raltalin.Main
             this.radioJ1.TabIndex = 2;
             this.radioJ1.Text = "Ja";
             // 
-            // radioLlsNej
+            // radGroupBoxLls
             // 
-            this.radioLlsNej.Controls.Add(this.radioL2);
-            this.radioLlsNej.Controls.Add(this.radioL1);
-            this.radioLlsNej.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
-            this.radioLlsNej.FooterImageIndex = -1;
-            this.radioLlsNej.FooterImageKey = "";
-            this.radioLlsNej.HeaderImageIndex = -1;
-            this.radioLlsNej.HeaderImageKey = "";
-            this.radioLlsNej.HeaderMargin = new System.Windows.Forms.Padding(0);
-            this.radioLlsNej.HeaderText = "Omfattas huvudmannen av LLS (lagen om stöd och service)?";
-            this.radioLlsNej.Location = new System.Drawing.Point(0, 257);
-            this.radioLlsNej.Margin = new System.Windows.Forms.Padding(3, 3, 3, 30);
-            this.radioLlsNej.Name = "radioLlsNej";
-            this.radioLlsNej.Padding = new System.Windows.Forms.Padding(10, 20, 10, 10);
-            this.radioLlsNej.RootElement.Padding = new System.Windows.Forms.Padding(10, 20, 10, 10);
-            this.radioLlsNej.Size = new System.Drawing.Size(605, 54);
-            this.radioLlsNej.TabIndex = 7;
-            this.radioLlsNej.Text = "Omfattas huvudmannen av LLS (lagen om stöd och service)?";
+            this.radGroupBoxLls.Controls.Add(this.radioL2);
+            this.radGroupBoxLls.Controls.Add(this.radioL1);
+            this.radGroupBoxLls.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.radGroupBoxLls.FooterImageIndex = -1;
+            this.radGroupBoxLls.FooterImageKey = "";
+            this.radGroupBoxLls.HeaderImageIndex = -1;
+            this.radGroupBoxLls.HeaderImageKey = "";
+            this.radGroupBoxLls.HeaderMargin = new System.Windows.Forms.Padding(0);
+            this.radGroupBoxLls.HeaderText = "Omfattas huvudmannen av LLS (lagen om stöd och service)?";
+            this.radGroupBoxLls.Location = new System.Drawing.Point(0, 257);
+            this.radGroupBoxLls.Margin = new System.Windows.Forms.Padding(3, 3, 3, 30);
+            this.radGroupBoxLls.Name = "radGroupBoxLls";
+            this.radGroupBoxLls.Padding = new System.Windows.Forms.Padding(10, 20, 10, 10);
+            this.radGroupBoxLls.RootElement.Padding = new System.Windows.Forms.Padding(10, 20, 10, 10);
+            this.radGroupBoxLls.Size = new System.Drawing.Size(605, 54);
+            this.radGroupBoxLls.TabIndex = 7;
+            this.radGroupBoxLls.Text = "Omfattas huvudmannen av LLS (lagen om stöd och service)?";
             // 
             // radioL2
             // 
@@ -1222,9 +1222,9 @@ namespace Raltalin.Main
             this.radGroupBox7.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.radioJ2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radioJ1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radioLlsNej)).EndInit();
-            this.radioLlsNej.ResumeLayout(false);
-            this.radioLlsNej.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.radGroupBoxLls)).EndInit();
+            this.radGroupBoxLls.ResumeLayout(false);
+            this.radGroupBoxLls.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.radioL2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radioL1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radGroupBox9)).EndInit();
@@ -1303,7 +1303,7 @@ namespace Raltalin.Main
         private RadGroupBox radGroupBox7;
         private RadRadioButton radioJ2;
         private RadRadioButton radioJ1;
-        private RadGroupBox radioLlsNej;
+        private RadGroupBox radGroupBoxLls;
         private RadRadioButton radioL2;
         private RadRadioButton radioL1;
         private RadGroupBox radGroupBox9;

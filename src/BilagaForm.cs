@@ -105,8 +105,8 @@ namespace Raltalin.Main {
                 if (bNew) {
                     // Uniqueness is checked only for new attachments, by exact, case-sensitive
                     // comparison with this ward's names for the year.
-                    var lHuvudman = BusinessManager.GetBilagaBusiness().GetAll(mHuvudmanId, mAr);
-                    foreach (var lBilagaDto in lHuvudman) {
+                    var lBilagor = BusinessManager.GetBilagaBusiness().GetAll(mHuvudmanId, mAr);
+                    foreach (var lBilagaDto in lBilagor) {
                         if (lBilagaDto.Namn == txtName.Text) {
                             RadMessageBox.Show("<html>Du har redan en bilaga med namnet<strong>" + Environment.NewLine +
                                                txtName.Text + "</strong>" + Environment.NewLine + " i registret för detta år." +

@@ -312,7 +312,7 @@ namespace Raltalin.Main
             StartPosition = FormStartPosition.CenterParent;
             Text = "Dagboksnotering";
             ThemeName = "ControlDefault";
-            Load += BilagaFormLoad;
+            Load += DagbokFormLoad;
             pnlButtons.ResumeLayout(false);
             ((ISupportInitialize)btnAbort).EndInit();
             ((ISupportInitialize)btnSave).EndInit();
@@ -424,7 +424,7 @@ namespace Raltalin.Main
         /// <summary>
         /// When the form loads
         /// </summary>
-        void BilagaFormLoad(object pSender, EventArgs pE)
+        void DagbokFormLoad(object pSender, EventArgs pE)
         {
             // Event types are loaded before BindData so that SelectByText can find the stored
             // event name among the items.

@@ -71,14 +71,14 @@ namespace Raltalin.Main
         }
 
   
-        private void UpdateMenuSelection(string pNodeTag)
+        private void UpdateMenuSelection(string pNodeText)
         {
             var vOldPanel = mCurrentSectionPanel;
             Panel vNewPanel = null;
 
             // Panels are chosen by the node's visible text, lowercased, so renaming a tree node in
             // the designer means changing these cases too.
-            switch (pNodeTag.ToLower())
+            switch (pNodeText.ToLower())
             {
                 case "licensuppgifter":
                     vNewPanel = pnlLicens;

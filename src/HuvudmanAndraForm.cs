@@ -46,27 +46,27 @@ namespace Raltalin.Main
                 // An id of 0 means a new ward. Any other id loads that record into the fields.
                 if (mHuvudmanId != 0)
                 {
-                    HuvudmanDto lContactDto = BusinessManager.GetHuvudmanBusiness().GetById(mHuvudmanId);
+                    HuvudmanDto lHuvudmanDto = BusinessManager.GetHuvudmanBusiness().GetById(mHuvudmanId);
 
-                    txtContactFirstName.Text = lContactDto.Fornamn;
-                    txtContactLastName.Text = lContactDto.Efternamn;
-                    txtContactAddress1.Text = lContactDto.Adress;
-                    txtContactAddress2.Text = lContactDto.VistelseAdress;
-                    txtContactCity.Text = lContactDto.Ort;
-                    txtContactCity2.Text = lContactDto.VistelseOrt;
-                    txtContactEmail.Text = lContactDto.Epost;
-                    txtContactPersonnr.Text = lContactDto.PersonNo;
-                    txtContactPhoneDay.Text = lContactDto.TelefonDag;
-                    txtContactPhoneEvening.Text = lContactDto.TelefonKvall;
-                    txtContactPhoneMobile.Text = lContactDto.TelefonMobil;
-                    txtContactPostalcode.Text = lContactDto.Postnr;
-                    txtContactPostalcode2.Text = lContactDto.VistelsePostnr;
+                    txtContactFirstName.Text = lHuvudmanDto.Fornamn;
+                    txtContactLastName.Text = lHuvudmanDto.Efternamn;
+                    txtContactAddress1.Text = lHuvudmanDto.Adress;
+                    txtContactAddress2.Text = lHuvudmanDto.VistelseAdress;
+                    txtContactCity.Text = lHuvudmanDto.Ort;
+                    txtContactCity2.Text = lHuvudmanDto.VistelseOrt;
+                    txtContactEmail.Text = lHuvudmanDto.Epost;
+                    txtContactPersonnr.Text = lHuvudmanDto.PersonNo;
+                    txtContactPhoneDay.Text = lHuvudmanDto.TelefonDag;
+                    txtContactPhoneEvening.Text = lHuvudmanDto.TelefonKvall;
+                    txtContactPhoneMobile.Text = lHuvudmanDto.TelefonMobil;
+                    txtContactPostalcode.Text = lHuvudmanDto.Postnr;
+                    txtContactPostalcode2.Text = lHuvudmanDto.VistelsePostnr;
 
                     // The lists are bound above first, because selecting by text needs their items
                     // to be present.
-                    dropDownAccountSchemeName.SelectByText(lContactDto.KontoplanNamn);
-                    dropDownTrusteeType.SelectByText(lContactDto.RaltalinTyp);
-                    dropDownBeneficiaryType.SelectByText(lContactDto.HuvudmanTyp);
+                    dropDownAccountSchemeName.SelectByText(lHuvudmanDto.KontoplanNamn);
+                    dropDownTrusteeType.SelectByText(lHuvudmanDto.RaltalinTyp);
+                    dropDownBeneficiaryType.SelectByText(lHuvudmanDto.HuvudmanTyp);
                 }
                 else
                 {
@@ -151,39 +151,39 @@ namespace Raltalin.Main
 
             try
             {
-                var lContactDto = new HuvudmanDto();
+                var lHuvudmanDto = new HuvudmanDto();
             	int lResult = -1;
 
-                lContactDto.Fornamn = txtContactFirstName.Text;
-                lContactDto.Efternamn = txtContactLastName.Text;
-                lContactDto.Adress = txtContactAddress1.Text;
-                lContactDto.VistelseAdress = txtContactAddress2.Text;
-                lContactDto.Ort = txtContactCity.Text;
-                lContactDto.VistelseOrt = txtContactCity2.Text;
-                lContactDto.Land = txtContactCity2.Text; //landets namn och vistelse ort kommer att äga rum
-                lContactDto.Epost = txtContactEmail.Text;
-                lContactDto.PersonNo = txtContactPersonnr.Text;
-                lContactDto.TelefonDag = txtContactPhoneDay.Text;
-                lContactDto.TelefonKvall = txtContactPhoneEvening.Text;
-                lContactDto.TelefonMobil = txtContactPhoneMobile.Text;
-                lContactDto.Postnr = txtContactPostalcode.Text;
-                lContactDto.VistelsePostnr = txtContactPostalcode2.Text;
+                lHuvudmanDto.Fornamn = txtContactFirstName.Text;
+                lHuvudmanDto.Efternamn = txtContactLastName.Text;
+                lHuvudmanDto.Adress = txtContactAddress1.Text;
+                lHuvudmanDto.VistelseAdress = txtContactAddress2.Text;
+                lHuvudmanDto.Ort = txtContactCity.Text;
+                lHuvudmanDto.VistelseOrt = txtContactCity2.Text;
+                lHuvudmanDto.Land = txtContactCity2.Text; //landets namn och vistelse ort kommer att äga rum
+                lHuvudmanDto.Epost = txtContactEmail.Text;
+                lHuvudmanDto.PersonNo = txtContactPersonnr.Text;
+                lHuvudmanDto.TelefonDag = txtContactPhoneDay.Text;
+                lHuvudmanDto.TelefonKvall = txtContactPhoneEvening.Text;
+                lHuvudmanDto.TelefonMobil = txtContactPhoneMobile.Text;
+                lHuvudmanDto.Postnr = txtContactPostalcode.Text;
+                lHuvudmanDto.VistelsePostnr = txtContactPostalcode2.Text;
                 // With mHuvudmanId 0 this goes to Add, and any other value goes to Update.
-                lContactDto.Id = mHuvudmanId;
+                lHuvudmanDto.Id = mHuvudmanId;
                 // Both types are stored by display text, and BindData restores them with
                 // SelectByText. Renaming an entry in either list stops older records from matching
                 // it.
-                lContactDto.RaltalinTyp = dropDownTrusteeType.SelectedText;
-                lContactDto.HuvudmanTyp = dropDownBeneficiaryType.SelectedText;
+                lHuvudmanDto.RaltalinTyp = dropDownTrusteeType.SelectedText;
+                lHuvudmanDto.HuvudmanTyp = dropDownBeneficiaryType.SelectedText;
                 // SelectedValue is the plan's Id (ValueMember "Id"). Convert.ToInt32 turns a null
                 // selection into 0.
-                lContactDto.KontoplanId = Convert.ToInt32(dropDownAccountSchemeName.SelectedValue);
+                lHuvudmanDto.KontoplanId = Convert.ToInt32(dropDownAccountSchemeName.SelectedValue);
 
 
             	if (mHuvudmanId == 0)
-                    lResult = BusinessManager.GetHuvudmanBusiness().Add(lContactDto);
+                    lResult = BusinessManager.GetHuvudmanBusiness().Add(lHuvudmanDto);
 				else
-                    lResult = BusinessManager.GetHuvudmanBusiness().Update(lContactDto); //returnerar 1 vid lyckat
+                    lResult = BusinessManager.GetHuvudmanBusiness().Update(lHuvudmanDto); //returnerar 1 vid lyckat
             
 
                 // Only a positive result counts as success. Zero or a negative value shows the

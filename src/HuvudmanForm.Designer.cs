@@ -207,9 +207,9 @@ namespace Raltalin.Main
             this.panel13 = new System.Windows.Forms.Panel();
             this.expensesRadGridView = new Telerik.WinControls.UI.RadGridView();
             this.panel14 = new System.Windows.Forms.Panel();
-            this.pnlSectionExpensesNew = new Telerik.WinControls.UI.RadButton();
-            this.pnlSectionExpensesEdit = new Telerik.WinControls.UI.RadButton();
-            this.pnlSectionExpensesDelete = new Telerik.WinControls.UI.RadButton();
+            this.btnSectionExpensesNew = new Telerik.WinControls.UI.RadButton();
+            this.btnSectionExpensesEdit = new Telerik.WinControls.UI.RadButton();
+            this.btnSectionExpensesDelete = new Telerik.WinControls.UI.RadButton();
             this.pnlSectionSkulder = new System.Windows.Forms.Panel();
             this.grpDebts = new Telerik.WinControls.UI.RadGroupBox();
             this.panel8 = new System.Windows.Forms.Panel();
@@ -470,9 +470,9 @@ namespace Raltalin.Main
             this.panel13.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.expensesRadGridView)).BeginInit();
             this.panel14.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlSectionExpensesNew)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlSectionExpensesEdit)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlSectionExpensesDelete)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnSectionExpensesNew)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnSectionExpensesEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnSectionExpensesDelete)).BeginInit();
             this.pnlSectionSkulder.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.grpDebts)).BeginInit();
             this.grpDebts.SuspendLayout();
@@ -2194,55 +2194,55 @@ namespace Raltalin.Main
             // 
             // panel14
             // 
-            this.panel14.Controls.Add(this.pnlSectionExpensesNew);
-            this.panel14.Controls.Add(this.pnlSectionExpensesEdit);
-            this.panel14.Controls.Add(this.pnlSectionExpensesDelete);
+            this.panel14.Controls.Add(this.btnSectionExpensesNew);
+            this.panel14.Controls.Add(this.btnSectionExpensesEdit);
+            this.panel14.Controls.Add(this.btnSectionExpensesDelete);
             this.panel14.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panel14.Location = new System.Drawing.Point(10, 590);
             this.panel14.Name = "panel14";
             this.panel14.Size = new System.Drawing.Size(760, 30);
             this.panel14.TabIndex = 1;
             // 
-            // pnlSectionExpensesNew
+            // btnSectionExpensesNew
             // 
-            this.pnlSectionExpensesNew.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
-            this.pnlSectionExpensesNew.Image = global::Raltalin.Main.Properties.Resources.add;
-            this.pnlSectionExpensesNew.Location = new System.Drawing.Point(0, 0);
-            this.pnlSectionExpensesNew.Name = "pnlSectionExpensesNew";
-            this.pnlSectionExpensesNew.Padding = new System.Windows.Forms.Padding(10, 0, 0, 0);
-            this.pnlSectionExpensesNew.RootElement.Padding = new System.Windows.Forms.Padding(10, 0, 0, 0);
-            this.pnlSectionExpensesNew.Size = new System.Drawing.Size(110, 30);
-            this.pnlSectionExpensesNew.TabIndex = 0;
-            this.pnlSectionExpensesNew.Text = "Ny";
-            this.pnlSectionExpensesNew.Click += new System.EventHandler(this.PnlSectionExpensesNewClick);
+            this.btnSectionExpensesNew.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.btnSectionExpensesNew.Image = global::Raltalin.Main.Properties.Resources.add;
+            this.btnSectionExpensesNew.Location = new System.Drawing.Point(0, 0);
+            this.btnSectionExpensesNew.Name = "btnSectionExpensesNew";
+            this.btnSectionExpensesNew.Padding = new System.Windows.Forms.Padding(10, 0, 0, 0);
+            this.btnSectionExpensesNew.RootElement.Padding = new System.Windows.Forms.Padding(10, 0, 0, 0);
+            this.btnSectionExpensesNew.Size = new System.Drawing.Size(110, 30);
+            this.btnSectionExpensesNew.TabIndex = 0;
+            this.btnSectionExpensesNew.Text = "Ny";
+            this.btnSectionExpensesNew.Click += new System.EventHandler(this.BtnSectionExpensesNewClick);
             // 
-            // pnlSectionExpensesEdit
+            // btnSectionExpensesEdit
             // 
-            this.pnlSectionExpensesEdit.Enabled = false;
-            this.pnlSectionExpensesEdit.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
-            this.pnlSectionExpensesEdit.Image = global::Raltalin.Main.Properties.Resources.edit;
-            this.pnlSectionExpensesEdit.Location = new System.Drawing.Point(120, 0);
-            this.pnlSectionExpensesEdit.Name = "pnlSectionExpensesEdit";
-            this.pnlSectionExpensesEdit.Padding = new System.Windows.Forms.Padding(10, 0, 0, 0);
-            this.pnlSectionExpensesEdit.RootElement.Padding = new System.Windows.Forms.Padding(10, 0, 0, 0);
-            this.pnlSectionExpensesEdit.Size = new System.Drawing.Size(110, 30);
-            this.pnlSectionExpensesEdit.TabIndex = 1;
-            this.pnlSectionExpensesEdit.Text = "Ändra";
-            this.pnlSectionExpensesEdit.Click += new System.EventHandler(this.PnlSectionExpensesEditClick);
+            this.btnSectionExpensesEdit.Enabled = false;
+            this.btnSectionExpensesEdit.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.btnSectionExpensesEdit.Image = global::Raltalin.Main.Properties.Resources.edit;
+            this.btnSectionExpensesEdit.Location = new System.Drawing.Point(120, 0);
+            this.btnSectionExpensesEdit.Name = "btnSectionExpensesEdit";
+            this.btnSectionExpensesEdit.Padding = new System.Windows.Forms.Padding(10, 0, 0, 0);
+            this.btnSectionExpensesEdit.RootElement.Padding = new System.Windows.Forms.Padding(10, 0, 0, 0);
+            this.btnSectionExpensesEdit.Size = new System.Drawing.Size(110, 30);
+            this.btnSectionExpensesEdit.TabIndex = 1;
+            this.btnSectionExpensesEdit.Text = "Ändra";
+            this.btnSectionExpensesEdit.Click += new System.EventHandler(this.BtnSectionExpensesEditClick);
             // 
-            // pnlSectionExpensesDelete
+            // btnSectionExpensesDelete
             // 
-            this.pnlSectionExpensesDelete.Enabled = false;
-            this.pnlSectionExpensesDelete.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
-            this.pnlSectionExpensesDelete.Image = global::Raltalin.Main.Properties.Resources.delete;
-            this.pnlSectionExpensesDelete.Location = new System.Drawing.Point(240, 0);
-            this.pnlSectionExpensesDelete.Name = "pnlSectionExpensesDelete";
-            this.pnlSectionExpensesDelete.Padding = new System.Windows.Forms.Padding(10, 0, 0, 0);
-            this.pnlSectionExpensesDelete.RootElement.Padding = new System.Windows.Forms.Padding(10, 0, 0, 0);
-            this.pnlSectionExpensesDelete.Size = new System.Drawing.Size(110, 30);
-            this.pnlSectionExpensesDelete.TabIndex = 2;
-            this.pnlSectionExpensesDelete.Text = "Ta bort";
-            this.pnlSectionExpensesDelete.Click += new System.EventHandler(this.PnlSectionExpensesDeleteClick);
+            this.btnSectionExpensesDelete.Enabled = false;
+            this.btnSectionExpensesDelete.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.btnSectionExpensesDelete.Image = global::Raltalin.Main.Properties.Resources.delete;
+            this.btnSectionExpensesDelete.Location = new System.Drawing.Point(240, 0);
+            this.btnSectionExpensesDelete.Name = "btnSectionExpensesDelete";
+            this.btnSectionExpensesDelete.Padding = new System.Windows.Forms.Padding(10, 0, 0, 0);
+            this.btnSectionExpensesDelete.RootElement.Padding = new System.Windows.Forms.Padding(10, 0, 0, 0);
+            this.btnSectionExpensesDelete.Size = new System.Drawing.Size(110, 30);
+            this.btnSectionExpensesDelete.TabIndex = 2;
+            this.btnSectionExpensesDelete.Text = "Ta bort";
+            this.btnSectionExpensesDelete.Click += new System.EventHandler(this.BtnSectionExpensesDeleteClick);
             // 
             // pnlSectionSkulder
             // 
@@ -4639,9 +4639,9 @@ namespace Raltalin.Main
             this.panel13.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.expensesRadGridView)).EndInit();
             this.panel14.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.pnlSectionExpensesNew)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlSectionExpensesEdit)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlSectionExpensesDelete)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnSectionExpensesNew)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnSectionExpensesEdit)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnSectionExpensesDelete)).EndInit();
             this.pnlSectionSkulder.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.grpDebts)).EndInit();
             this.grpDebts.ResumeLayout(false);
@@ -4944,9 +4944,9 @@ namespace Raltalin.Main
         private Panel panel13;
         private RadGridView expensesRadGridView;
         private Panel panel14;
-        private RadButton pnlSectionExpensesDelete;
-        private RadButton pnlSectionExpensesEdit;
-        private RadButton pnlSectionExpensesNew;
+        private RadButton btnSectionExpensesDelete;
+        private RadButton btnSectionExpensesEdit;
+        private RadButton btnSectionExpensesNew;
         private RadGridView debtGridView;
         private RadTextBox txtAnnualNote;
         public Panel pnlSectionUtskriftArsrakning;

@@ -289,8 +289,8 @@ namespace Raltalin.Main
 
         private void CreateYear()
         {
-            var areOfsetAndraForm = new ArAndraForm(mHuvudmanId);
-            if (areOfsetAndraForm.ShowDialog(this) == DialogResult.OK)
+            var arAndraForm = new ArAndraForm(mHuvudmanId);
+            if (arAndraForm.ShowDialog(this) == DialogResult.OK)
             {
                 /* Hämta nytt år om det har skapats ett */
                 mAr = 0;
@@ -433,7 +433,7 @@ namespace Raltalin.Main
             }
         }
 
-        private void UpdateMenuSelection(string pNodeTag)
+        private void UpdateMenuSelection(string pNodeText)
         {
             var previoisPanel = mCurrentSectionPanel;
 
@@ -442,14 +442,14 @@ namespace Raltalin.Main
             // the period section, so no section loads data for year 0. The node text itself is
             // rewritten, so the switch below always takes the "redovisning period" branch in that
             // case.
-            if (mAr == 0 && pNodeTag.ToLower() != "redovisning period")
+            if (mAr == 0 && pNodeText.ToLower() != "redovisning period")
             {
-                pNodeTag = "redovisning period";
+                pNodeText = "redovisning period";
             }
             // The panel is chosen by the lower-cased text of the tree node. Renaming a node in the
             // tree therefore changes which branch runs. An unknown text falls to default, which
             // hides the current panel and shows none.
-            switch (pNodeTag.ToLower())
+            switch (pNodeText.ToLower())
             {
                 case "huvudman":
                     selectedPanel = pnlSectionHuvudman;
@@ -864,8 +864,8 @@ namespace Raltalin.Main
         {
             var rowSelected = expensesRadGridView.SelectedRows.Count > 0;
 
-            pnlSectionExpensesEdit.Enabled = rowSelected;
-            pnlSectionExpensesDelete.Enabled = rowSelected;
+            btnSectionExpensesEdit.Enabled = rowSelected;
+            btnSectionExpensesDelete.Enabled = rowSelected;
         }
 
         private void UpdateDebtButtons()
@@ -1270,8 +1270,8 @@ namespace Raltalin.Main
             // Column 0 of the monetary grid holds the account id, and column 1 holds the name
             // shown in the delete messages. Changing the column order changes which values are
             // used.
-            var logBookId = Convert.ToInt32(monetaryDtoRadGridView.SelectedRows[0].Cells[0].Value);
-            var kontonAndraForm = new KontonAndraForm(BusinessManager.GetMonetary(mHuvudmanId, mAr), logBookId);
+            var kontoId = Convert.ToInt32(monetaryDtoRadGridView.SelectedRows[0].Cells[0].Value);
+            var kontonAndraForm = new KontonAndraForm(BusinessManager.GetMonetary(mHuvudmanId, mAr), kontoId);
             if (kontonAndraForm.ShowDialog(this) == DialogResult.OK)
             {
                 UpdateSectionMonetaryData();
@@ -1362,9 +1362,9 @@ namespace Raltalin.Main
             var kontoId = Convert.ToInt32(monetaryDtoRadGridView.SelectedRows[0].Cells[0].Value);
             // The transaction list is opened for the selected account within the current period.
             // The balances are reloaded only when the dialog returns OK.
-            var beloppslistadeForm = new TransaktionerListaForm(mHuvudmanId, mAr, kontoId);
+            var transaktionerListaForm = new TransaktionerListaForm(mHuvudmanId, mAr, kontoId);
 
-            if (beloppslistadeForm.ShowDialog(this) == DialogResult.OK)
+            if (transaktionerListaForm.ShowDialog(this) == DialogResult.OK)
             {
                 UpdateSectionMonetaryData();
                 UpdateMonetaryButtons();
@@ -1599,7 +1599,7 @@ namespace Raltalin.Main
         /// <summary>
         ///     Ny Utgift
         /// </summary>
-        private void PnlSectionExpensesNewClick(object pSender, EventArgs pE)
+        private void BtnSectionExpensesNewClick(object pSender, EventArgs pE)
         {
             // As for incomes, an expense cannot be booked without a bank or cash account in the
             // period. The account form opens instead, and the expense dialog is not shown in this
@@ -1626,7 +1626,7 @@ namespace Raltalin.Main
         /// <summary>
         ///     Ändra befintlig utgift
         /// </summary>
-        private void PnlSectionExpensesEditClick(object pSender, EventArgs pE)
+        private void BtnSectionExpensesEditClick(object pSender, EventArgs pE)
         {
             if (expensesRadGridView.SelectedRows.Count == 0)
             {
@@ -1646,7 +1646,7 @@ namespace Raltalin.Main
         /// <summary>
         ///     Ta bort utgift
         /// </summary>
-        private void PnlSectionExpensesDeleteClick(object pSender, EventArgs pE)
+        private void BtnSectionExpensesDeleteClick(object pSender, EventArgs pE)
         {
             if (expensesRadGridView.SelectedRows.Count == 0)
             {
@@ -1739,12 +1739,12 @@ namespace Raltalin.Main
                 return;
             }
 
-            var assetId = Convert.ToInt32(debtGridView.SelectedRows[0].Cells[0].Value);
-            var transaktionAndraForm = new TillgangarAndraForm(mHuvudmanId, mAr, assetId, DataEnums.KontoTyp.Skuld);
-            if (transaktionAndraForm.ShowDialog(this) == DialogResult.OK)
+            var debtId = Convert.ToInt32(debtGridView.SelectedRows[0].Cells[0].Value);
+            var debtsAndraForm = new TillgangarAndraForm(mHuvudmanId, mAr, debtId, DataEnums.KontoTyp.Skuld);
+            if (debtsAndraForm.ShowDialog(this) == DialogResult.OK)
             {
                 UpdateSectionDebtData();
-                UserUtility.SelectRow(debtGridView, transaktionAndraForm.KontoId);
+                UserUtility.SelectRow(debtGridView, debtsAndraForm.KontoId);
                 UpdateDebtButtons();
             }
         }
@@ -2154,11 +2154,11 @@ namespace Raltalin.Main
                 }
             }
 
-            var ID = Convert.ToInt32(gridViewKontakter.SelectedRows[0].Cells["Id"].Value);
+            var id = Convert.ToInt32(gridViewKontakter.SelectedRows[0].Cells["Id"].Value);
 
             try
             {
-                if (BusinessManager.GetKontaktBusiness().Delete(ID) == 1)
+                if (BusinessManager.GetKontaktBusiness().Delete(id) == 1)
                 {
                     RadMessageBox.Show(
                         "<html>Kontaktpersonen <strong>" +
@@ -2226,8 +2226,8 @@ namespace Raltalin.Main
                 return;
             }
             var id = Convert.ToInt32(gridViewDagbok.SelectedRows[0].Cells["Id"].Value);
-            var kontaktForm = new DagbokForm(mHuvudmanId, mAr, id);
-            if (kontaktForm.ShowDialog(this) == DialogResult.OK)
+            var dagbokForm = new DagbokForm(mHuvudmanId, mAr, id);
+            if (dagbokForm.ShowDialog(this) == DialogResult.OK)
             {
                 UpdateSectionDagbokData();
                 UserUtility.SelectRow(gridViewDagbok, -1);
@@ -2333,8 +2333,8 @@ namespace Raltalin.Main
                 return;
             }
             var id = Convert.ToInt32(gridViewKorjournal.SelectedRows[0].Cells["Id"].Value);
-            var kontaktForm = new KorjournalForm(mHuvudmanId, mAr, id);
-            if (kontaktForm.ShowDialog(this) == DialogResult.OK)
+            var korjournalForm = new KorjournalForm(mHuvudmanId, mAr, id);
+            if (korjournalForm.ShowDialog(this) == DialogResult.OK)
             {
                 UpdateSectionKorjournalData();
                 UserUtility.SelectRow(gridViewKorjournal, -1);

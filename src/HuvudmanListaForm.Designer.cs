@@ -27,7 +27,7 @@ namespace Raltalin.Main
             this.radTreeView1 = new Telerik.WinControls.UI.RadTreeView();
             this.splitPanel2 = new Telerik.WinControls.UI.SplitPanel();
             this.pnlSectionBeneficiaries = new System.Windows.Forms.Panel();
-            this.grpBoxReports = new Telerik.WinControls.UI.RadGroupBox();
+            this.grpBoxBeneficiaries = new Telerik.WinControls.UI.RadGroupBox();
             this.pictureBox16 = new System.Windows.Forms.PictureBox();
             this.radLabel30 = new Telerik.WinControls.UI.RadLabel();
             this.pnlMiddle = new Telerik.WinControls.UI.RadPanel();
@@ -41,8 +41,8 @@ namespace Raltalin.Main
             ((System.ComponentModel.ISupportInitialize)(this.splitPanel2)).BeginInit();
             this.splitPanel2.SuspendLayout();
             this.pnlSectionBeneficiaries.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.grpBoxReports)).BeginInit();
-            this.grpBoxReports.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.grpBoxBeneficiaries)).BeginInit();
+            this.grpBoxBeneficiaries.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox16)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel30)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pnlMiddle)).BeginInit();
@@ -110,7 +110,7 @@ namespace Raltalin.Main
             // 
             // pnlSectionBeneficiaries
             // 
-            this.pnlSectionBeneficiaries.Controls.Add(this.grpBoxReports);
+            this.pnlSectionBeneficiaries.Controls.Add(this.grpBoxBeneficiaries);
             this.pnlSectionBeneficiaries.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlSectionBeneficiaries.Location = new System.Drawing.Point(0, 0);
             this.pnlSectionBeneficiaries.Name = "pnlSectionBeneficiaries";
@@ -118,31 +118,31 @@ namespace Raltalin.Main
             this.pnlSectionBeneficiaries.Size = new System.Drawing.Size(790, 640);
             this.pnlSectionBeneficiaries.TabIndex = 0;
             // 
-            // grpBoxReports
+            // grpBoxBeneficiaries
             // 
-            this.grpBoxReports.Controls.Add(this.pictureBox16);
-            this.grpBoxReports.Controls.Add(this.radLabel30);
-            this.grpBoxReports.Controls.Add(this.pnlMiddle);
-            this.grpBoxReports.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.grpBoxReports.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
-            this.grpBoxReports.FooterImageIndex = -1;
-            this.grpBoxReports.FooterImageKey = "";
-            this.grpBoxReports.HeaderImage = global::Raltalin.Main.Properties.Resources.users_family24;
-            this.grpBoxReports.HeaderImageIndex = -1;
-            this.grpBoxReports.HeaderImageKey = "";
-            this.grpBoxReports.HeaderMargin = new System.Windows.Forms.Padding(0);
-            this.grpBoxReports.HeaderText = "Huvudmän";
-            this.grpBoxReports.HeaderTextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.grpBoxReports.Location = new System.Drawing.Point(5, 5);
-            this.grpBoxReports.Name = "grpBoxReports";
-            this.grpBoxReports.Padding = new System.Windows.Forms.Padding(10, 30, 10, 10);
+            this.grpBoxBeneficiaries.Controls.Add(this.pictureBox16);
+            this.grpBoxBeneficiaries.Controls.Add(this.radLabel30);
+            this.grpBoxBeneficiaries.Controls.Add(this.pnlMiddle);
+            this.grpBoxBeneficiaries.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.grpBoxBeneficiaries.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
+            this.grpBoxBeneficiaries.FooterImageIndex = -1;
+            this.grpBoxBeneficiaries.FooterImageKey = "";
+            this.grpBoxBeneficiaries.HeaderImage = global::Raltalin.Main.Properties.Resources.users_family24;
+            this.grpBoxBeneficiaries.HeaderImageIndex = -1;
+            this.grpBoxBeneficiaries.HeaderImageKey = "";
+            this.grpBoxBeneficiaries.HeaderMargin = new System.Windows.Forms.Padding(0);
+            this.grpBoxBeneficiaries.HeaderText = "Huvudmän";
+            this.grpBoxBeneficiaries.HeaderTextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.grpBoxBeneficiaries.Location = new System.Drawing.Point(5, 5);
+            this.grpBoxBeneficiaries.Name = "grpBoxBeneficiaries";
+            this.grpBoxBeneficiaries.Padding = new System.Windows.Forms.Padding(10, 30, 10, 10);
             // 
             // 
             // 
-            this.grpBoxReports.RootElement.Padding = new System.Windows.Forms.Padding(10, 30, 10, 10);
-            this.grpBoxReports.Size = new System.Drawing.Size(780, 630);
-            this.grpBoxReports.TabIndex = 0;
-            this.grpBoxReports.Text = "Huvudmän";
+            this.grpBoxBeneficiaries.RootElement.Padding = new System.Windows.Forms.Padding(10, 30, 10, 10);
+            this.grpBoxBeneficiaries.Size = new System.Drawing.Size(780, 630);
+            this.grpBoxBeneficiaries.TabIndex = 0;
+            this.grpBoxBeneficiaries.Text = "Huvudmän";
             // 
             // pictureBox16
             // 
@@ -264,9 +264,9 @@ namespace Raltalin.Main
             ((System.ComponentModel.ISupportInitialize)(this.splitPanel2)).EndInit();
             this.splitPanel2.ResumeLayout(false);
             this.pnlSectionBeneficiaries.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.grpBoxReports)).EndInit();
-            this.grpBoxReports.ResumeLayout(false);
-            this.grpBoxReports.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.grpBoxBeneficiaries)).EndInit();
+            this.grpBoxBeneficiaries.ResumeLayout(false);
+            this.grpBoxBeneficiaries.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox16)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel30)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pnlMiddle)).EndInit();

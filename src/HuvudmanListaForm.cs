@@ -37,7 +37,7 @@ namespace Raltalin.Main
         public Panel pnlSectionBeneficiaries;
         private RadLabel radLabel30;
         private PictureBox pictureBox16;
-        private RadGroupBox grpBoxReports;
+        private RadGroupBox grpBoxBeneficiaries;
         private RadTreeView radTreeView1;
 
         #endregion
@@ -147,10 +147,10 @@ namespace Raltalin.Main
             }
         }
 
-        private void UpdateMenuSelection(string pNodeTag)
+        private void UpdateMenuSelection(string pNodeText)
         {
             // Matches the clicked node's text in lower case; text matching no case does nothing.
-            switch (pNodeTag.ToLower())
+            switch (pNodeText.ToLower())
             {
                 case "ny huvudman":
                     NewBeneficiary();

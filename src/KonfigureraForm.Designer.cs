@@ -669,7 +669,7 @@ namespace Raltalin.Main
             this.chkVerifikationDatum.Size = new System.Drawing.Size(480, 18);
             this.chkVerifikationDatum.TabIndex = 0;
             this.chkVerifikationDatum.Text = "Föreslå dagens datum för nya transaktioner (annars den senaste transaktionens datum)";
-            this.chkVerifikationDatum.ToggleStateChanged += new Telerik.WinControls.UI.StateChangedEventHandler(this.ChkVerifieraInmatningToggleStateChanged);
+            this.chkVerifikationDatum.ToggleStateChanged += new Telerik.WinControls.UI.StateChangedEventHandler(this.ChkVerifikationDatumToggleStateChanged);
             // 
             // radGroupBox5
             // 

@@ -245,13 +245,13 @@ namespace Raltalin.Main {
         /// Routes a menu selection to its section panel, reloads that section's data, and swaps
         /// panel visibility.
         /// </summary>
-        private void UpdateMenuSelection(string pNodeTag) {
+        private void UpdateMenuSelection(string pNodeText) {
             Panel lLastPanel = mCurrentSectionPanel;
             Panel lPanel = null;
-            // Matching is on the node's display text, lowercased, even though the parameter is
-            // named pNodeTag. A node with text "Rapporter / Utskrifter" matches "rapporter /
-            // utskrifter". A renamed node matches no case and leads to no section.
-            switch (pNodeTag.ToLower()) {
+            // Matching is on the node's display text, lowercased. A node with text "Rapporter /
+            // Utskrifter" matches "rapporter / utskrifter". A renamed node matches no case and
+            // leads to no section.
+            switch (pNodeText.ToLower()) {
                 case "kontoplaner":
                     lPanel = pnlKontoplaner;
                     UpdateAccountScheme();
@@ -931,8 +931,8 @@ namespace Raltalin.Main {
         #region SectionEvents
 
         private void BtnSectionHandelserNyClick(object pSender, EventArgs pE) {
-            var lEventTypeFrom = new HandelsetypForm(0);
-            if (lEventTypeFrom.ShowDialog(this) == DialogResult.OK) {
+            var lEventTypeForm = new HandelsetypForm(0);
+            if (lEventTypeForm.ShowDialog(this) == DialogResult.OK) {
                 UpdateEvents();
             }
         }
@@ -946,8 +946,8 @@ namespace Raltalin.Main {
                 return;
             }
             var lSelectedEventType = Convert.ToInt32(listHandelser.SelectedItem.Value);
-            var lEventTypeFrom = new HandelsetypForm(lSelectedEventType);
-            if (lEventTypeFrom.ShowDialog(this) == DialogResult.OK) {
+            var lEventTypeForm = new HandelsetypForm(lSelectedEventType);
+            if (lEventTypeForm.ShowDialog(this) == DialogResult.OK) {
                 UpdateEvents();
             }
         }
@@ -1003,7 +1003,7 @@ namespace Raltalin.Main {
         }
         #endregion
 
-        private void ChkVerifieraInmatningToggleStateChanged(object sender, StateChangedEventArgs args) {
+        private void ChkVerifikationDatumToggleStateChanged(object sender, StateChangedEventArgs args) {
             btnSectionSettingsSave.Enabled = true;
         }
         private void BtnResetReportsClick(object pSender, EventArgs pE) {
@@ -1036,8 +1036,8 @@ namespace Raltalin.Main {
             // The warning has only an OK button, so the script tool opens in every case. The
             // message is a reminder, not a gate.
             RadMessageBox.Show(this, "Innan du kör script bör du ta en säkerhetskopia. Detta gör du under Säkerhet - Skapa säkerhetskopia.", "Öppna scriptverktyget", MessageBoxButtons.OK, RadMessageIcon.Exclamation);
-            var lSysteminformationForm = new KommandoverktygetForm();
-            lSysteminformationForm.ShowDialog(this);
+            var lKommandoverktygetForm = new KommandoverktygetForm();
+            lKommandoverktygetForm.ShowDialog(this);
         }
     }
 

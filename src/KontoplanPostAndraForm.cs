@@ -151,9 +151,9 @@ namespace Raltalin.Main
                 else
                 {
                     // Läggtill en ny utgift
-                    var test = BusinessManager.GetExpense().GetByName(mUtgiftDto.Namn, mUtgiftDto.KontoplanId);
+                    var existing = BusinessManager.GetExpense().GetByName(mUtgiftDto.Namn, mUtgiftDto.KontoplanId);
                     // An existing name in the same plan blocks the add.
-                    if (test != null)
+                    if (existing != null)
                     {
                         RadMessageBox.Show("Kunde inte spara utgiftspost." + Environment.NewLine + Environment.NewLine + "Namnet används redan i denna kontoplan. Ändra namnet!",
                             SettingsTool.GetApplicationNameAndVersion(), MessageBoxButtons.OK, RadMessageIcon.Error);
@@ -200,8 +200,8 @@ namespace Raltalin.Main
                 else
                 {
                     // Läggtill en ny inkomst
-                    var test = BusinessManager.GetIncome().GetByName(mInkomstDto.Namn, mInkomstDto.KontoplanId);
-                    if (test != null)
+                    var existing = BusinessManager.GetIncome().GetByName(mInkomstDto.Namn, mInkomstDto.KontoplanId);
+                    if (existing != null)
                     {
                         RadMessageBox.Show("Kunde inte spara inkomstpost." + Environment.NewLine + Environment.NewLine + "Namnet används redan i denna kontoplan. Ändra namnet!",
                             SettingsTool.GetApplicationNameAndVersion(), MessageBoxButtons.OK, RadMessageIcon.Error);

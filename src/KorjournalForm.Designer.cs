@@ -316,7 +316,7 @@ namespace Raltalin.Main
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Körjournal";
             this.ThemeName = "ControlDefault";
-            this.Load += new System.EventHandler(this.BilagaFormLoad);
+            this.Load += new System.EventHandler(this.KorjournalFormLoad);
             this.pnlButtons.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.btnAbort)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnSave)).EndInit();

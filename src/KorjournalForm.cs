@@ -118,7 +118,7 @@ namespace Raltalin.Main
             eventTypeForm.Dispose();
         }
 
-        private void BilagaFormLoad(object pSender, EventArgs pE)
+        private void KorjournalFormLoad(object pSender, EventArgs pE)
         {
             // Event types must be bound before BindData, or SelectByText finds no item to select.
             BindEventTypes();

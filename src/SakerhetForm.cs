@@ -70,13 +70,13 @@ namespace Raltalin.Main
 
         #region Methods
 
-        private void UpdateMenuSelection(string pNodeTag)
+        private void UpdateMenuSelection(string pNodeText)
         {
             // Kept so the old panel can be hidden after the field has been switched.
             Panel lPreviousSelection = mCurrentSectionPanel;
             Panel lSelectedPanel = null;
 
-            switch (pNodeTag.ToLower())
+            switch (pNodeText.ToLower())
             {
                 case "skapa säkerhetskopia":
                     {

@@ -208,7 +208,7 @@ namespace Raltalin.Main
 
         #region Events ****************************************************************
 
-        private void MonetaryAccountFormLoad(object pSender, EventArgs pE)
+        private void TillgangarAndraFormLoad(object pSender, EventArgs pE)
         {
             // Other account types keep the designer title. Text is reused in the save messages.
             switch (mAccountType)
@@ -239,7 +239,7 @@ namespace Raltalin.Main
                 return;
             }
             // A zero id from the constructor means a new item is inserted.
-            bool isUpdateStep = (mKontoId != 0);
+            bool isUpdate = (mKontoId != 0);
 
             // Om man skriver in ett bilagenummer sparas bilaginfon direkt + i Bilageregistret.
             bool isBilagaAdd = false;
@@ -284,7 +284,7 @@ namespace Raltalin.Main
                 mKontoDto.BilagaNr = txtAttachment.Text;
 
                 // Insert
-                if (isUpdateStep == false)
+                if (isUpdate == false)
                 {
                     // The register entry is written only after the account row is added. A failed
                     // add leaves the register untouched.
@@ -711,7 +711,7 @@ namespace Raltalin.Main
             StartPosition = FormStartPosition.CenterParent;
             Text = "Fastigheter / värdepapper";
             ThemeName = "ControlDefault";
-            Load += new EventHandler(MonetaryAccountFormLoad);
+            Load += new EventHandler(TillgangarAndraFormLoad);
             pnlButtons.ResumeLayout(false);
             ((ISupportInitialize)(btnAbort)).EndInit();
             ((ISupportInitialize)(btnSave)).EndInit();

@@ -282,7 +282,7 @@ namespace Raltalin.Main
         /// InitFormComponents must run first. It binds the item list that LoadData, through
         /// LoadAndPreselectDropDowns, selects the stored item name from.
         /// </summary>
-        private void MonetaryAccountFormLoad(object pSender, EventArgs pE)
+        private void TransaktionAndraFormLoad(object pSender, EventArgs pE)
         {
             InitFormComponents();
             LoadData();
@@ -420,7 +420,7 @@ namespace Raltalin.Main
         /// </summary>
         /// <param name="pSender">The source of the event.</param>
         /// <param name="pE">The <see cref="System.Windows.Forms.KeyPressEventArgs"/> instance containing the event data.</param>
-        private void TxtAttachmentKeyPress(object pSender, KeyPressEventArgs pE)
+        private void TxtVerificationNoKeyPress(object pSender, KeyPressEventArgs pE)
         {
             // Setting Handled to true discards the key, so a character reaches the box only when
             // IsNonNumericKey returns false.
@@ -463,8 +463,8 @@ namespace Raltalin.Main
         private void DropDownIncomesValidated(object pSender, EventArgs pE)
         {
             // This is also called directly from BtnSaveClick before the error check.
-            bool inputChecker = ValidationUtility.IsDropDownTextEmpty(dropDownIncomes);
-            errorProvider1.SetError(dropDownIncomes, inputChecker ? "Du måste välja en post" : "");
+            bool isEmpty = ValidationUtility.IsDropDownTextEmpty(dropDownIncomes);
+            errorProvider1.SetError(dropDownIncomes, isEmpty ? "Du måste välja en post" : "");
         }
 
         /// <summary>
@@ -474,8 +474,8 @@ namespace Raltalin.Main
         /// <param name="pE">The <see cref="System.EventArgs"/> instance containing the event data.</param>
         private void TxtAmountValidated(object pSender, EventArgs pE)
         {
-            bool inputChecker = ValidationUtility.IsTextBoxTextEmpty(txtAmount);
-            errorProvider1.SetError(txtAmount, inputChecker ? "Du måste ange ett belopp" : "");
+            bool isEmpty = ValidationUtility.IsTextBoxTextEmpty(txtAmount);
+            errorProvider1.SetError(txtAmount, isEmpty ? "Du måste ange ett belopp" : "");
         }
 
         /// <summary>
@@ -485,8 +485,8 @@ namespace Raltalin.Main
         /// <param name="pE">The <see cref="System.EventArgs"/> instance containing the event data.</param>
         private void DropDownAccountsValidated(object pSender, EventArgs pE)
         {
-            bool inputChecker = ValidationUtility.IsDropDownTextEmpty(dropDownAccounts);
-            errorProvider1.SetError(dropDownAccounts, inputChecker ? "Du måste välja ett konto" : "");
+            bool isEmpty = ValidationUtility.IsDropDownTextEmpty(dropDownAccounts);
+            errorProvider1.SetError(dropDownAccounts, isEmpty ? "Du måste välja ett konto" : "");
         }
 
         #endregion
@@ -714,7 +714,7 @@ namespace Raltalin.Main
             this.txtVerificationNo.Size = new System.Drawing.Size(60, 18);
             this.txtVerificationNo.TabIndex = 3;
             this.txtVerificationNo.TabStop = false;
-            this.txtVerificationNo.KeyPress += new KeyPressEventHandler(this.TxtAttachmentKeyPress);
+            this.txtVerificationNo.KeyPress += new KeyPressEventHandler(this.TxtVerificationNoKeyPress);
             // 
             // transactionDateTimePicker
             // 
@@ -803,7 +803,7 @@ namespace Raltalin.Main
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "inkomster / utgifter";
             this.ThemeName = "ControlDefault";
-            this.Load += new EventHandler(this.MonetaryAccountFormLoad);
+            this.Load += new EventHandler(this.TransaktionAndraFormLoad);
             ((System.ComponentModel.ISupportInitialize)(this.btnAbort)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnSave)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblSaldo)).EndInit();

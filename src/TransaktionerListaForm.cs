@@ -300,11 +300,11 @@ namespace Raltalin.Main
 
         private void UpdateData()
         {
-            VerifikationBusiness transactionsBS = BusinessManager.GetTransaktionsposter(mHuvudmanId, mAr);
+            VerifikationBusiness verifikationBusiness = BusinessManager.GetTransaktionsposter(mHuvudmanId, mAr);
 
             // Resets the binding before swapping in the new list, and then rebinds the grid to it.
             accountingDtoBindingSource.ResetBindings(false);
-            accountingDtoBindingSource.DataSource = transactionsBS.GetAllByAccount(true, DataEnums.TransaktionTyp.All, mKontoId, DataEnums.Nummerformat.Normal);
+            accountingDtoBindingSource.DataSource = verifikationBusiness.GetAllByAccount(true, DataEnums.TransaktionTyp.All, mKontoId, DataEnums.Nummerformat.Normal);
             GridViewTransactions.DataSource = accountingDtoBindingSource;
         }
 

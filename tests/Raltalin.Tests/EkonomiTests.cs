@@ -192,7 +192,7 @@ namespace Raltalin.Tests
             Section("Inkomster");
             Entry("btnSectionIncomeNew", "Pension", "Lönekonto", "12000,00");
             Section("Utgifter");
-            Entry("pnlSectionExpensesNew", "Hyra", "Lönekonto", "4500,00");
+            Entry("btnSectionExpensesNew", "Hyra", "Lönekonto", "4500,00");
             var lExpenses = Grid("expensesRadGridView");
             Assert.Equal(new[] { "Hyra", "" }, Shown(lExpenses, "Namn"));
             Assert.Equal(new[] { N2(-4500), Totalt(-4500) }, Shown(lExpenses, "BeloppFormaterat"));
@@ -210,10 +210,10 @@ namespace Raltalin.Tests
             // The expense moves to Kontant; each balance follows.
             Section("Utgifter");
             SelectRow(lExpenses, 2, "Hyra");
-            Entry("pnlSectionExpensesEdit", "Hyra", "Kontant", "400,00");
+            Entry("btnSectionExpensesEdit", "Hyra", "Kontant", "400,00");
             Assert.Equal(new[] { 22500m, 100m }, new[] { Saldo("Lönekonto"), Saldo("Kontant") });
             SelectRow(lExpenses, 2, "Hyra");
-            var lMessages = Press("pnlSectionExpensesDelete", new UiScript().Answer(DialogResult.Yes).Answer(DialogResult.OK));
+            var lMessages = Press("btnSectionExpensesDelete", new UiScript().Answer(DialogResult.Yes).Answer(DialogResult.OK));
             Assert.Equal("Hyra borttaget!", lMessages[1]);
             Assert.Equal(new[] { "" }, Shown(lExpenses, "Namn"));
             Assert.Equal(500m, Saldo("Kontant"));
@@ -253,7 +253,7 @@ namespace Raltalin.Tests
             Section("Inkomster");
             Entry("btnSectionIncomeNew", "Pension", "Lönekonto", "12000,00");
             Section("Utgifter");
-            Entry("pnlSectionExpensesNew", "Hyra", "Lönekonto", "4500,00");
+            Entry("btnSectionExpensesNew", "Hyra", "Lönekonto", "4500,00");
             Section("Överföringar");
             Transfer("btnSectionTransferNewTransfer", "Lönekonto", "Kontant", "1000,00");
             Section("Bankkonton/kontanter");
