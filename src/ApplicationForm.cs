@@ -90,14 +90,12 @@ namespace Raltalin.Main
             // an open screen brings it to the front instead of opening a duplicate.
             if ((startupForm = (StartupForm)IsFormAlreadyOpen(typeof(StartupForm))) == null)
             {
-                StartupForm startupForm2 = new StartupForm(this)
+                startupForm = new StartupForm(this)
                 {
                     TopLevel = false,
                     MdiParent = this,
                     Dock = DockStyle.Fill
                 };
-
-                startupForm = startupForm2;
 
                 startupForm.Show();
             }
@@ -113,14 +111,12 @@ namespace Raltalin.Main
            
             if ((huvudmanForm = (HuvudmanForm)IsFormAlreadyOpen(typeof(HuvudmanForm))) == null)
             {
-                HuvudmanForm huvudmanForm2 = new HuvudmanForm(this, pHuvudmanId)
-                                                 {
-                                                     TopLevel = false,
-                                                     MdiParent = this,
-                                                     Dock = DockStyle.Fill
-                                                 };
-
-                huvudmanForm = huvudmanForm2;
+                huvudmanForm = new HuvudmanForm(this, pHuvudmanId)
+                {
+                    TopLevel = false,
+                    MdiParent = this,
+                    Dock = DockStyle.Fill
+                };
 
                 huvudmanForm.Show();
             }
@@ -131,14 +127,12 @@ namespace Raltalin.Main
                 // different beneficiary.
                 huvudmanForm.Close();
 
-                HuvudmanForm huvudmanForm3 = new HuvudmanForm(this, pHuvudmanId)
-                                                 {
-                                                     TopLevel = false,
-                                                     MdiParent = this,
-                                                     Dock = DockStyle.Fill
-                                                 };
-
-                huvudmanForm = huvudmanForm3;
+                huvudmanForm = new HuvudmanForm(this, pHuvudmanId)
+                {
+                    TopLevel = false,
+                    MdiParent = this,
+                    Dock = DockStyle.Fill
+                };
 
                 huvudmanForm.Show();
             }
@@ -150,14 +144,12 @@ namespace Raltalin.Main
             
             if ((huvudmanListaForm = (HuvudmanListaForm)IsFormAlreadyOpen(typeof(HuvudmanListaForm))) == null)
             {
-                HuvudmanListaForm huvudmanListaForm2 = new HuvudmanListaForm(this)
+                huvudmanListaForm = new HuvudmanListaForm(this)
                 {
                     TopLevel = false,
                     MdiParent = this,
                     Dock = DockStyle.Fill
                 };
-
-                huvudmanListaForm = huvudmanListaForm2;
                 
                 huvudmanListaForm.Show();       
             }	
@@ -173,14 +165,12 @@ namespace Raltalin.Main
             
             if ((hjalpForm = (HjalpForm)IsFormAlreadyOpen(typeof(HjalpForm))) == null)
             {
-                HjalpForm hjalpForm2 = new HjalpForm
+                hjalpForm = new HjalpForm
                 {
                     TopLevel = false,
                     MdiParent = this,
                     Dock = DockStyle.Fill
                 };
-
-                hjalpForm = hjalpForm2;
 
                 hjalpForm.Show();
             }
@@ -196,14 +186,12 @@ namespace Raltalin.Main
 
             if ((sakerhetForm = (SakerhetForm)IsFormAlreadyOpen(typeof(SakerhetForm))) == null)
             {
-                SakerhetForm sakerhetForm2 = new SakerhetForm
+                sakerhetForm = new SakerhetForm
                 {
                     TopLevel = false,
                     MdiParent = this,
                     Dock = DockStyle.Fill
                 };
-
-                sakerhetForm = sakerhetForm2;
                 
                 sakerhetForm.Show();            
             }
@@ -219,14 +207,12 @@ namespace Raltalin.Main
 
             if ((konfigureraForm = (KonfigureraForm)IsFormAlreadyOpen(typeof(KonfigureraForm))) == null)
             {
-                KonfigureraForm konfigureraForm2 = new KonfigureraForm
+                konfigureraForm = new KonfigureraForm
                 {
                     TopLevel = false,
                     MdiParent = this,
                     Dock = DockStyle.Fill
                 };
-
-                konfigureraForm = konfigureraForm2;
             
                 konfigureraForm.Show();   
             }
@@ -242,33 +228,25 @@ namespace Raltalin.Main
            
             if ((raltalinForm = (RaltalinForm)IsFormAlreadyOpen(typeof(RaltalinForm))) == null)
             {
-                RaltalinForm raltalinForm2;
-                
                 // When no trustee is stored yet, 0 is passed instead of a current id.
                 if (BusinessManager.GetRaltalinBusiness().Count() != 0)
                 {
-                    RaltalinForm raltalinForm3 = new RaltalinForm(this, BusinessManager.GetRaltalinBusiness().GetCurrentId())
-                                                 {
-                                                     TopLevel = false,
-                                                     MdiParent = this,
-                                                     Dock = DockStyle.Fill
-                                                 };
-
-                    raltalinForm2 = raltalinForm3;
-                }	
-            	else
-                {
-                    RaltalinForm raltalinForm3 = new RaltalinForm(this, 0)
+                    raltalinForm = new RaltalinForm(this, BusinessManager.GetRaltalinBusiness().GetCurrentId())
                     {
                         TopLevel = false,
                         MdiParent = this,
                         Dock = DockStyle.Fill
                     };
-
-                    raltalinForm2 = raltalinForm3;
+                }	
+            	else
+                {
+                    raltalinForm = new RaltalinForm(this, 0)
+                    {
+                        TopLevel = false,
+                        MdiParent = this,
+                        Dock = DockStyle.Fill
+                    };
                 }
-
-                raltalinForm = raltalinForm2;
 
                 raltalinForm.Show();   
             }
@@ -289,14 +267,12 @@ namespace Raltalin.Main
 
                 if ((huvudmanAndraForm = (HuvudmanAndraForm)IsFormAlreadyOpen(typeof(HuvudmanAndraForm))) == null)
                 {
-                    HuvudmanAndraForm huvudmanAndraForm2 = new HuvudmanAndraForm(this, pHuvudmanId)
+                    huvudmanAndraForm = new HuvudmanAndraForm(this, pHuvudmanId)
                     {
                         TopLevel = false,
                         MdiParent = this,
                         Dock = DockStyle.Fill
                     };
-
-                    huvudmanAndraForm = huvudmanAndraForm2;
 
                     huvudmanAndraForm.Show();
                 }
@@ -319,14 +295,12 @@ namespace Raltalin.Main
 
                     if ((konfigureraForm = (KonfigureraForm)IsFormAlreadyOpen(typeof(KonfigureraForm))) == null)
                     {
-                        KonfigureraForm konfigureraForm2 = new KonfigureraForm
+                        konfigureraForm = new KonfigureraForm
                         {
                             TopLevel = false,
                             MdiParent = this,
                             Dock = DockStyle.Fill
                         };
-
-                        konfigureraForm = konfigureraForm2;
 
                         konfigureraForm.Show();
                     }

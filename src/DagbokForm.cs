@@ -458,7 +458,7 @@ namespace Raltalin.Main
         void BtnSaveClick(object pSender, EventArgs pE)
         {
             // An id of 0 means a new record, which is added. Any other id is updated.
-            bool isExisting = !(mId == 0);
+            bool isExisting = mId != 0;
 
             // Confirmation is asked only when the confirmonedit setting converts to true.
             if (Convert.ToBoolean(BusinessManager.GetSettings().GetByName("confirmonedit").Value))

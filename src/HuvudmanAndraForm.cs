@@ -134,9 +134,7 @@ namespace Raltalin.Main
 
 			// The setting must hold a value Convert.ToBoolean accepts, such as "True". This line
 			// sits outside the try below.
-			bool lConfirmToEdit =(Convert.ToBoolean(BusinessManager.GetSettings().GetByName("confirmonedit").Value));
-
-			if(lConfirmToEdit)
+			if (Convert.ToBoolean(BusinessManager.GetSettings().GetByName("confirmonedit").Value))
 			{
 				// Button2 (No) is the default, so pressing Enter does not save.
 				DialogResult lResMsg = RadMessageBox.Show(this,"Är du säker på att du vill spara" + Environment.NewLine + Environment.NewLine + "Kontaktinformation",
@@ -160,7 +158,7 @@ namespace Raltalin.Main
                 lHuvudmanDto.VistelseAdress = txtContactAddress2.Text;
                 lHuvudmanDto.Ort = txtContactCity.Text;
                 lHuvudmanDto.VistelseOrt = txtContactCity2.Text;
-                lHuvudmanDto.Land = txtContactCity2.Text; //landets namn och vistelse ort kommer att äga rum
+                lHuvudmanDto.Land = txtContactCity2.Text;
                 lHuvudmanDto.Epost = txtContactEmail.Text;
                 lHuvudmanDto.PersonNo = txtContactPersonnr.Text;
                 lHuvudmanDto.TelefonDag = txtContactPhoneDay.Text;
@@ -204,9 +202,7 @@ namespace Raltalin.Main
             {
                 RadMessageBox.Show("Kunde inte spara huvudman." + Environment.NewLine + Environment.NewLine + e.Message,
                                    SettingsTool.GetApplicationNameAndVersion(), MessageBoxButtons.OK, RadMessageIcon.Error);
-                return;
             }
-            Close();
         }
 
         /// <summary>

@@ -814,7 +814,7 @@ namespace Raltalin.Main
             radioKontospecifikationInkomst.IsChecked = true;
             // The cash-book account list uses unformatted numbers, unlike the grids, which show
             // formatted amounts.
-            dropDownKassabokKonto.DataSource = mKontoBusiness.GetAll(Raltalin.Enums.DataEnums.Nummerformat.Oformaterat);
+            dropDownKassabokKonto.DataSource = mKontoBusiness.GetAll(DataEnums.Nummerformat.Oformaterat);
             var arDto = mArBusiness.GetByYear(mAr);
             // Every report date picker is limited to the period, and each starts on the period's
             // first or last day.
@@ -2462,26 +2462,20 @@ namespace Raltalin.Main
             // The specification range is passed as days of the year. For example, 15 March gives
             // DayOfYear 74 in a non-leap year (31 + 28 + 15) and 75 in a leap year.
             // UpdatePrintRapporter limits both pickers to the period.
-            var rapportViewerForm = new RapportViewerForm(mHuvudmanId, mAr, rapportTyp,
+            using (var rapportViewerForm = new RapportViewerForm(mHuvudmanId, mAr, rapportTyp,
                         dateTimePickerKontospecifikationFran.Value.DayOfYear,
                         dateTimePickerKontospecifikationTill.Value.DayOfYear,
-                        UserUtility.GetSelectedRowText(dropDownKontospecifikationKonto));
-            try
+                        UserUtility.GetSelectedRowText(dropDownKontospecifikationKonto)))
             {
                 rapportViewerForm.ShowDialog(this);
-            }
-            finally
-            {
-                if (rapportViewerForm != null) rapportViewerForm.Dispose();
             }
         }
 
         private void BtnPrintKassabokClick(object pSender, EventArgs pE)
         {
-            var startDate = 1;
-            var endDate = DateTimeUtility.GetLastDayInYear(mAr);
-            // The called method must assign both out arguments, so the start values set on the two
-            // lines above never reach the report. The selected month alone decides the range.
+            int startDate;
+            int endDate;
+            // The selected month alone decides the range.
             DateTimeUtility.GetStartAndEndDayForMonth(mAr, UserUtility.GetSelectedRowText(dropDownKassabokManad), out startDate, out endDate);
 
             // The report form is disposed when the using block ends, because ShowDialog alone does

@@ -139,7 +139,6 @@ namespace Raltalin.Main
                 int result = -1;
                 contact.HuvudmanId = mHuvudmanId;
                 contact.Fornamn = txtContactFirstName.Text;
-                contact.Efternamn = txtContactAddress1.Text;
                 contact.Adress = txtContactAddress1.Text;
                 contact.Ort = txtContactCity.Text;
                 contact.Epost = txtContactEmail.Text;

@@ -261,7 +261,7 @@ namespace Raltalin.Main
                         {
                             var bilagaDto = new BilagaDto
                             {
-                                BilagaNummer = Convert.ToInt32((txtAttachment.Text)),
+                                BilagaNummer = Convert.ToInt32(txtAttachment.Text),
                                 Notering = "",
                                 Namn = this.txtName.Text,
                                 HuvudmanId = this.mKontoBusiness.HuvudmanId,
@@ -305,7 +305,7 @@ namespace Raltalin.Main
                                 // Inget bilagenummer fanns innan, gör ny insert i bilageregistret
                                 var bilagaDto = new BilagaDto
                                 {
-                                    BilagaNummer = Convert.ToInt32((txtAttachment.Text)),
+                                    BilagaNummer = Convert.ToInt32(txtAttachment.Text),
                                     Notering = "",
                                     Namn = this.txtName.Text,
                                     HuvudmanId = this.mKontoBusiness.HuvudmanId,
@@ -332,9 +332,9 @@ namespace Raltalin.Main
                                 // Nothing happens when the number is unchanged or the old number
                                 // has no register row.
                                 if (bilagaDto != null &&
-                                    bilagaDto.BilagaNummer != Convert.ToInt32((mKontoDto.BilagaNr)))
+                                    bilagaDto.BilagaNummer != Convert.ToInt32(mKontoDto.BilagaNr))
                                 {
-                                    bilagaDto.BilagaNummer = Convert.ToInt32((mKontoDto.BilagaNr));
+                                    bilagaDto.BilagaNummer = Convert.ToInt32(mKontoDto.BilagaNr);
                                     // The old number is passed along so the register row can be
                                     // found after BilagaNummer has been changed on the DTO.
                                     if (BusinessManager.GetBilagaBusiness().Update(bilagaDto, mBilagaNrGamla) == 1)

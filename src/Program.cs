@@ -128,25 +128,22 @@ namespace Raltalin.Main
         {
             try
             {
-                var lObj = BusinessManager.GetSettings();
                 // The version stored in settings is what the update check compares against.
-                AppUpdaterBusiness.CheckUpdates(lObj.GetByName("version").Value);
+                AppUpdaterBusiness.CheckUpdates(BusinessManager.GetSettings().GetByName("version").Value);
             }
             catch (Exception)
             {
-                {
-                    // Any exception above, from reading settings or from the update check,
-                    // recreates the data file and empties all data.
-                    var lBackupBusiness = new BackupBusiness();
-                    lBackupBusiness.ReCreateDb();
+                // Any exception above, from reading settings or from the update check,
+                // recreates the data file and empties all data.
+                var lBackupBusiness = new BackupBusiness();
+                lBackupBusiness.ReCreateDb();
 
-                    RadMessageBox.SetThemeName("Desert");
-                    RadMessageBox.Show(
-                        @"Datafilen är korrupt och har återställts till ursprungsläget.",
-                        SettingsTool.GetApplicationNameAndVersion(),
-                        MessageBoxButtons.OK,
-                        RadMessageIcon.Info);
-                }
+                RadMessageBox.SetThemeName("Desert");
+                RadMessageBox.Show(
+                    @"Datafilen är korrupt och har återställts till ursprungsläget.",
+                    SettingsTool.GetApplicationNameAndVersion(),
+                    MessageBoxButtons.OK,
+                    RadMessageIcon.Info);
             }
         }
 

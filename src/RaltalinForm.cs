@@ -135,7 +135,6 @@ namespace Raltalin.Main
                 int lResult = -1;
 
                 lRaltalinDto.Fornamn = txtContactFirstName.Text;
-                lRaltalinDto.Efternamn = txtContactAddress1.Text;
                 lRaltalinDto.Adress = txtContactAddress1.Text;
                 lRaltalinDto.Ort = txtContactCity.Text;
                 lRaltalinDto.Epost = txtContactEmail.Text;

@@ -311,11 +311,11 @@ namespace Raltalin.Main
                 return;
             }
 
-            bool isEdit = !(mTransaktionId == 0);
+            bool isEdit = mTransaktionId != 0;
 
             // The confirmonedit setting governs the question for both new and edited entries. No
             // is the default button, so pressing Enter does not confirm.
-            if ((Convert.ToBoolean((BusinessManager.GetSettings().GetByName("confirmonedit").Value))))
+            if (Convert.ToBoolean(BusinessManager.GetSettings().GetByName("confirmonedit").Value))
             {
                 DialogResult result;
                 if (isEdit)

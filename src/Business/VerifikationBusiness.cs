@@ -199,7 +199,7 @@ namespace Raltalin.Business
             // Överföringens id läses först: i en DELETE kan SQLite räkna en delfråga på samma tabell
             // först när raden pId redan är borttagen, och då blev det andra benet kvar.
             int lOverforingId = Convert.ToInt32(DatabaseUtility.ExecuteScalar(
-                "SELECT OverforingId FROM Verifikation WHERE Id = @id", "@id", pId) ?? 0);
+                "SELECT OverforingId FROM Verifikation WHERE Id = @id", "@id", pId));
             int lRader = DatabaseUtility.ExecuteNonQuery(
                 "DELETE FROM Verifikation WHERE Id = @id OR (OverforingId > 0 AND OverforingId = @overforingId)",
                 "@id", pId, "@overforingId", lOverforingId);
